@@ -1,0 +1,9 @@
+namespace DALRONOR.Customer.TaxTableDSTableAdapters {
+    
+    
+    public class TaxTableTableAdapter {
+        
+        public TaxTableTableAdapter() {
+        }
+    }
+}

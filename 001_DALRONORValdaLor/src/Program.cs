@@ -225,7 +225,10 @@ namespace DALRONOR.ValdaLor
             Process[] processes = Process.GetProcesses();
             foreach (Process process in processes)
             {
-                if (process.ProcessName == "DalvaNia.Updater")
+                string processName;
+                // Under Mono the name is read only now, and a process that has ended meanwhile throws.
+                try { processName = process.ProcessName; } catch (InvalidOperationException) { continue; }
+                if (processName == "DalvaNia.Updater")
                 {
                     string message = "ValdaLor cannot start at this point because ValdaLor Updater is running";
                     MessageBox.Show(message, "ValdaLor", MessageBoxButtons.OK, 

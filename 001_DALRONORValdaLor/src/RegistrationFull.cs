@@ -21,7 +21,7 @@ namespace DALRONOR.ValdaLor {
 
         #region Member data
 
-        protected static LookupTablesDS _lookupTablesData = new LookupTablesDS();
+        protected static RepDataDS _lookupTablesData = new RepDataDS();
 
         private DevExpress.XtraVerticalGrid.VGridControl vGridControl1;
         private DevExpress.XtraVerticalGrid.Rows.CategoryRow catCompanyName;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
-
-using DevExpress.XtraEditors;
 
 using DALRONOR.Core.Data;
 using DALRONOR.Core.Engine;
@@ -52,6 +49,7 @@ namespace DALRONOR.Customer
         private DALRONOR.Customer.Personal.SummaryTable _summaryTbl = null;
         private DALRONOR.Customer.Personal.TaxPlanningTable _taxPlanningTbl = null;
         private DALRONOR.Customer.Personal.EICChecklistTable _eICChecklistTbl = null;
+        private DALRONOR.Customer.Personal.PropertiesTable _propertiesTbl = null;
 
         /// <summary>
         /// Maps a table name, matched exactly and case-sensitively, to its wrapper. An unknown name
@@ -79,6 +77,8 @@ namespace DALRONOR.Customer
                     return SummaryTbl;
                 case "EICChecklist":
                     return EICChecklistTbl;
+                case "Properties":
+                    return PropertiesTbl;
                 case "Form1040":
                     return Form1040Tbl;
                 case "Form1040X":
@@ -313,6 +313,23 @@ namespace DALRONOR.Customer
                 if (_eICChecklistTbl.DataTable.Rows.Count == 0) _eICChecklistTbl.AddNewRow();
 
                 return _eICChecklistTbl;
+            }
+        }
+        public DALRONOR.Customer.Personal.PropertiesTable PropertiesTbl
+        {
+            get
+            {
+                if (_propertiesTbl == null)
+                {
+                    if (!_customerDBData.DataSet.Tables.Contains(DALRONOR.Customer.Personal.PropertiesTable.Table.Name)) { DALRONOR.Customer.Personal.PropertiesTable tempTable = new DALRONOR.Customer.Personal.PropertiesTable(); _customerDBData.DataSet.Tables.Add(tempTable.DataTable); }
+                    _propertiesTbl = new DALRONOR.Customer.Personal.PropertiesTable(_customerDBData.DataSet.Tables[DALRONOR.Customer.Personal.PropertiesTable.Table.Name]);
+                    _propertiesTbl.DBSet = _customerDBData;
+                    _propertiesTbl.Customer = this;
+                }
+
+                if (_propertiesTbl.DataTable.Rows.Count == 0) _propertiesTbl.AddNewRow();
+
+                return _propertiesTbl;
             }
         }
         /// <summary>
@@ -921,7 +938,7 @@ namespace DALRONOR.Customer
                 // only by PropagateChanges.
                 if (Dirty_W2_States)
                 {
-                    W2Tbl.BuildAllocation();
+                    W2Tbl.BuildAllocation(_w2StateAllocation);
                 }
                 return _w2StateAllocation;
             }
@@ -1432,7 +1449,7 @@ namespace DALRONOR.Customer
         public List<int> W2Years()
         {
             IEnumerable<int> fYears = (from W2Record in W2Tbl.DataTable.AsEnumerable()
-                                       select W2Record.Field<int>("W2Year")).Distinct();
+                                       select W2Record.Field<int>("W2TaxYear")).Distinct();
             List<int> returnYears = new List<int>();
             foreach (int fYear in fYears)
             {

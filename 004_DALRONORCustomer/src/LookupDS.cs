@@ -1,5 +1,4 @@
 namespace DALRONOR.Customer {
-    using System;
     
     
     /// <summary>

@@ -154,44 +154,44 @@ namespace DALRONOR.Core.Engine {
             public event ELLEVIK_Admin_FormRowChangeEventHandler ELLEVIK_Admin_FormRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cr += value;
+                    this.ELLEVIK_Admin_FormRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cr -= value;
+                    this.ELLEVIK_Admin_FormRowChangingEvent -= value;
                 }
             }
             
             public event ELLEVIK_Admin_FormRowChangeEventHandler ELLEVIK_Admin_FormRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cs += value;
+                    this.ELLEVIK_Admin_FormRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cs -= value;
+                    this.ELLEVIK_Admin_FormRowChangedEvent -= value;
                 }
             }
             
             public event ELLEVIK_Admin_FormRowChangeEventHandler ELLEVIK_Admin_FormRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ct += value;
+                    this.ELLEVIK_Admin_FormRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ct -= value;
+                    this.ELLEVIK_Admin_FormRowDeletingEvent -= value;
                 }
             }
             
             public event ELLEVIK_Admin_FormRowChangeEventHandler ELLEVIK_Admin_FormRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cu += value;
+                    this.ELLEVIK_Admin_FormRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cu -= value;
+                    this.ELLEVIK_Admin_FormRowDeletedEvent -= value;
                 }
             }
 

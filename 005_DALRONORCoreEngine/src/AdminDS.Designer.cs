@@ -197,92 +197,92 @@ namespace DALRONOR.Core.Engine {
                 foreach (AdminDS.ELLEVIK_Admin_FormRow Item in this.Rows)
                 {
                     PriorData = CheckStatusFlag(Item.Status07);
-                    Item.EFileCoding2007  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2007  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2007  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2007  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2007  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2007  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2007  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2007  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2007  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2007  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2007  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2007  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status06);
-                    Item.EFileCoding2006 = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2006  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2006  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2006  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2006  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2006  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2006 = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2006  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2006  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2006  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2006  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2006  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status05);
-                    Item.EFileCoding2005  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2005  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2005  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2005  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2005  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2005  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2005  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2005  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2005  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2005  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2005  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2005  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status04);
-                    Item.EFileCoding2004  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2004  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2004  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2004  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2004  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2004  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2004  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2004  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2004  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2004  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2004  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2004  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status03);
-                    Item.EFileCoding2003  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2003  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2003  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2003  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2003  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2003  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2003  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2003  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2003  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2003  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2003  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2003  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status02);
-                    Item.EFileCoding2002  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2002  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2002  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2002  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2002  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2002  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2002  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2002  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2002  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2002  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2002  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2002  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status01);
-                    Item.EFileCoding2001  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2001  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2001  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2001  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2001  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2001  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2001  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2001  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2001  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2001  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2001  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2001  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status00);
-                    Item.EFileCoding2000  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping2000  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding2000  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping2000  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding2000  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping2000  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding2000  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping2000  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding2000  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping2000  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding2000  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping2000  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status99);
-                    Item.EFileCoding1999  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping1999  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding1999  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping1999  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding1999  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping1999  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding1999  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping1999  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding1999  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping1999  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding1999  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping1999  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status98);
-                    Item.EFileCoding1998  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping1998  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding1998  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping1998  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding1998  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping1998  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding1998  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping1998  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding1998  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping1998  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding1998  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping1998  = System.Convert.ToInt16(PriorData[7]-'0');
 
                     PriorData = CheckStatusFlag(Item.Status97);
-                    Item.EFileCoding1997  = System.Convert.ToInt16(PriorData[2]);
-                    Item.EFileMapping1997  = System.Convert.ToInt16(PriorData[3]);
-                    Item.PDFCoding1997  = System.Convert.ToInt16(PriorData[4]);
-                    Item.PDFMapping1997  = System.Convert.ToInt16(PriorData[5]);
-                    Item.FormCoding1997  = System.Convert.ToInt16(PriorData[6]);
-                    Item.YearlyMapping1997  = System.Convert.ToInt16(PriorData[7]);
+                    Item.EFileCoding1997  = System.Convert.ToInt16(PriorData[2]-'0');
+                    Item.EFileMapping1997  = System.Convert.ToInt16(PriorData[3]-'0');
+                    Item.PDFCoding1997  = System.Convert.ToInt16(PriorData[4]-'0');
+                    Item.PDFMapping1997  = System.Convert.ToInt16(PriorData[5]-'0');
+                    Item.FormCoding1997  = System.Convert.ToInt16(PriorData[6]-'0');
+                    Item.YearlyMapping1997  = System.Convert.ToInt16(PriorData[7]-'0');
                 }
             }
             private string CheckStatusFlag(string status)

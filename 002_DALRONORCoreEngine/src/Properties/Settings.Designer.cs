@@ -36,6 +36,18 @@ namespace DALRONOR.Core.Engine.Properties {
                 return ((string)(this["ELLEVIKAdminConnectionString"]));
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("LTShost")]
+        public string LTShost {
+            get {
+                return ((string)(this["LTShost"]));
+            }
+            set {
+                this["LTShost"] = value;
+            }
+        }
     }
 }
 

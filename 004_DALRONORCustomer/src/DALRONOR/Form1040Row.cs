@@ -1458,23 +1458,23 @@ namespace DALRONOR
 					}
 				}
 
-				// FileStatus
-				public string FileStatus
+				// FilingStatus
+				public string FilingStatus
 				{
 					get
 					{
 						// A null cell returns null rather than an empty string, so callers
 						// comparing against a status value should handle null first.
-						if (Row.IsNull("FileStatus")) return null; else return Row["FileStatus"].ToString();
+						if (Row.IsNull("FilingStatus")) return null; else return Row["FilingStatus"].ToString();
 					}
 					set
 					{
-						Row["FileStatus"] = value;
+						Row["FilingStatus"] = value;
 					}
 				}
 
-				// FileStatusDate
-				public DateTime? FileStatusDate
+				// FilingDate
+				public DateTime? FilingDate
 				{
 					get
 					{
@@ -1482,12 +1482,12 @@ namespace DALRONOR
 						// null to 0. A string cell is parsed with Convert.ToDateTime under the
 						// current culture, so date text written on one culture may fail to parse
 						// on another.
-						if (Row.IsNull("FileStatusDate")) return null; else return Convert.ToDateTime(Row["FileStatusDate"]);
+						if (Row.IsNull("FilingDate")) return null; else return Convert.ToDateTime(Row["FilingDate"]);
 					}
 					set
 					{
 						// Assigning a null DateTime? hands null straight to the row.
-						Row["FileStatusDate"] = value;
+						Row["FilingDate"] = value;
 					}
 				}
 			}

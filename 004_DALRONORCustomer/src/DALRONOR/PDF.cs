@@ -1,8 +1,4 @@
-using System;
-using System.IO;
-using System.Collections.Generic;
 using DALRONOR.Core.Engine;
-using DALRONOR.Core.PDF;
 
 namespace DALRONOR
 {

@@ -1,5 +1,4 @@
 using System;
-using DalvaNia.Forms;
 using System.Data;
 
 namespace DALRONOR.Customer.Federal
@@ -9,7 +8,7 @@ namespace DALRONOR.Customer.Federal
     /// one column named exactly as the property. Reading a missing column throws from IsNull before
     /// any conversion runs.
     /// </summary>
-    public class Form1040XRow : DalvaNia.Forms.FormDataRow
+    public class Form1040XRow : FormDataRow
     {
         /// <summary>
         /// The table and row go to the base class, which exposes the row as Row. This class keeps
@@ -928,33 +927,33 @@ namespace DALRONOR.Customer.Federal
         /// <summary>
         /// Status text with no fixed set of values in this class. Null means unset.
         /// </summary>
-        public string FileStatus
+        public string FilingStatus
         {
             get
             {
-                if (this.Row.IsNull("FileStatus")) return null;
-                return this.Row["FileStatus"].ToString();
+                if (this.Row.IsNull("FilingStatus")) return null;
+                return this.Row["FilingStatus"].ToString();
             }
             set
             {
-                this.Row["FileStatus"] = value;
+                this.Row["FilingStatus"] = value;
             }
         }
         /// <summary>
         /// DBNull reads as null. A text cell is parsed with the current culture, as for the
         /// signature dates.
         /// </summary>
-        public DateTime? FileStatusDate
+        public DateTime? FilingDate
         {
             get
             {
-                if (this.Row.IsNull("FileStatusDate")) return null;
+                if (this.Row.IsNull("FilingDate")) return null;
 
-                return Convert.ToDateTime(this.Row["FileStatusDate"]);
+                return Convert.ToDateTime(this.Row["FilingDate"]);
             }
             set
             {
-                this.Row["FileStatusDate"] = value;
+                this.Row["FilingDate"] = value;
             }
         }
     }

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
 
 namespace DALRONOR.Customer.Federal {
     /// <summary>
@@ -200,9 +198,9 @@ namespace DALRONOR.Customer.Federal {
             // from one.
             set { this.Row["Year"] = value; }
         }
-        public string FileStatus {
-            get { if (Row.IsNull("FileStatus")) return null; else return Row["FileStatus"].ToString(); }
-            set { this.Row["FileStatus"] = value; }
+        public string FilingStatus {
+            get { if (Row.IsNull("FilingStatus")) return null; else return Row["FilingStatus"].ToString(); }
+            set { this.Row["FilingStatus"] = value; }
         }
         /// <summary>
         /// An empty date reads as null rather than DateTime.MinValue, unlike Year, which falls back
@@ -210,11 +208,11 @@ namespace DALRONOR.Customer.Federal {
         /// "03/04/2015" therefore reads as March 4 or April 3 depending on the machine running the
         /// code.
         /// </summary>
-        public Nullable<System.DateTime> FileStatusDate {
-            get { if (Row.IsNull("FileStatusDate")) return null; else return Convert.ToDateTime(Row["FileStatusDate"]); }
+        public Nullable<System.DateTime> FilingDate {
+            get { if (Row.IsNull("FilingDate")) return null; else return Convert.ToDateTime(Row["FilingDate"]); }
             // A null Nullable is boxed as a null reference, not as DBNull. What the row stores for
             // it depends on how the column handles null.
-            set { this.Row["FileStatusDate"] = value; }
+            set { this.Row["FilingDate"] = value; }
         }
     }
 }

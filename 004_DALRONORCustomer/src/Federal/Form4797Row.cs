@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 
 namespace DALRONOR.Customer.Federal
 {
@@ -107,13 +106,13 @@ namespace DALRONOR.Customer.Federal
         /// Same null-for-DBNull rule as the Box lines. Any string is accepted, and no set of
         /// allowed statuses is enforced here.
         /// </summary>
-        public string FileStatus { get { if (this.Row.IsNull("FileStatus")) return null; else return this.Row["FileStatus"].ToString(); } set { this.Row["FileStatus"] = value; } }
+        public string FilingStatus { get { if (this.Row.IsNull("FilingStatus")) return null; else return this.Row["FilingStatus"].ToString(); } set { this.Row["FilingStatus"] = value; } }
         /// <summary>
         /// Returns null only when the cell is DBNull. Otherwise Convert.ToDateTime converts the
         /// stored value, so text cells are parsed with the current culture and may throw
         /// FormatException. Assigning null from a nullable DateTime passes a null reference to the
         /// row, not a default date.
         /// </summary>
-        public DateTime? FileStatusDate { get { if (this.Row.IsNull("FileStatusDate")) return null; else return Convert.ToDateTime(this.Row["FileStatusDate"]); } set { this.Row["FileStatusDate"] = value; } }
+        public DateTime? FilingDate { get { if (this.Row.IsNull("FilingDate")) return null; else return Convert.ToDateTime(this.Row["FilingDate"]); } set { this.Row["FilingDate"] = value; } }
     }
 }

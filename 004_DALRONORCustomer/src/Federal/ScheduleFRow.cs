@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DalvaNia.Core.Engine.Forms.Data;
 
 namespace DALRONOR.Customer.Federal
 {
@@ -987,14 +986,14 @@ namespace DALRONOR.Customer.Federal
 		/// <summary>
 		/// The stored text is returned as is, with no check against a set of allowed values.
 		/// </summary>
-		public string FileStatus {
+		public string FilingStatus {
 			get {
-				if ( Row.IsNull("FileStatus") )
+				if ( Row.IsNull("FilingStatus") )
 					return null;
-				return Row["FileStatus"].ToString();
+				return Row["FilingStatus"].ToString();
 			}
 			set {
-				Row["FileStatus"] = value;
+				Row["FilingStatus"] = value;
 			}
 		}
 
@@ -1002,21 +1001,21 @@ namespace DALRONOR.Customer.Federal
 		/// This property is nullable, so an empty date stays distinct from every real date. Unlike
 		/// the number, year and yes/no properties, no default value stands in for a missing one.
 		/// </summary>
-		public DateTime? FileStatusDate {
+		public DateTime? FilingDate {
 			get {
-				if (Row.IsNull("FileStatusDate"))
+				if (Row.IsNull("FilingDate"))
 					return null;
 				// Convert.ToDateTime passes a stored DateTime through and parses text under the
 				// current culture. Text that does not parse throws FormatException rather than
 				// reading as null.
-				return Convert.ToDateTime(Row["FileStatusDate"]);
+				return Convert.ToDateTime(Row["FilingDate"]);
 			}
 			set {
 				// Null is written as DBNull.Value so that an empty date is stored the same way the
 				// getter tests for it, and reads back as null. The cast to object gives both
 				// branches of the conditional one type, since DateTime and DBNull share none
 				// otherwise.
-				Row["FileStatusDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
+				Row["FilingDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
 			}
 		}
 		#endregion

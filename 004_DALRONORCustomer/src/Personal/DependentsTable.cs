@@ -197,6 +197,7 @@ namespace DALRONOR.Customer.Personal
                 foreach (DataRow row in DataTable.Rows)
                 {
                     dep = new DependentsRow(this, row);
+                    lst.Add(dep.DepNameFirst + ' ' + dep.DepNameLast);
                 }
 
                 return lst;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using DALRONOR.Core.Engine;
 
-using DALRONOR.Core.Data;
 
 namespace DALRONOR.Customer.Personal
 {

@@ -1,12 +1,6 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
-using DALRONOR;
 using DALRONOR.Core.Engine;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Columns;
-using DALRONOR.Customer.Forms;
-using DALRONOR.Customer.TaxReturns;
 
 namespace DALRONOR.Customer.Personal
 {

@@ -1,4 +1,4 @@
-namespace DALRONOR.Core.Engine.Data {
+namespace DALRONOR.Core.Data {
     /// <summary>
     /// Holds one DataSet backed by an XML file; the parameterless constructor leaves the file
     /// unset, so FileFullName, Load and Save need FileFullName set first.

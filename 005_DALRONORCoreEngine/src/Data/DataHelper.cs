@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace DALRONOR.Core.Engine.Data
+namespace DALRONOR.Core.Data
 {
     public class DataHelper
     {

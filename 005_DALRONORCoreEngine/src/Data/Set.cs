@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 
-namespace DALRONOR.Core.Engine.Data
+namespace DALRONOR.Core.Data
 {
 	public class Set
 	{

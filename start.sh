@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds ValdaLor if needed, then starts it under Mono (inside xvfb-run when there is no display).
+set -e
+cd "$(dirname "$0")"
+if [ ! -f bin/DALRONOR.ValdaLor.exe ] || [ -n "$(find . \( -path ./bin -o -name obj -o -name .git \) -prune -o \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' -o -name '*.xml' \) -newer bin/DALRONOR.ValdaLor.exe -print -quit)" ]; then
+	dotnet build ValdaLor.sln -nologo -v q -clp:ErrorsOnly
+fi
+cd bin
+export MONO_IOMAP=all
+if [ -z "$DISPLAY" ]; then
+	exec xvfb-run -a mono DALRONOR.ValdaLor.exe "$@"
+fi
+exec mono DALRONOR.ValdaLor.exe "$@"

@@ -186,7 +186,7 @@ namespace DALRONOR.Customer.Personal
         }
 
         /// <summary>
-        /// Wraps each row in a DependentsRow, then returns the list it built.
+        /// Wraps each row in a DependentsRow and lists the dependents' full names.
         /// </summary>
         public List<string> Dependents
         {

@@ -314,7 +314,7 @@ namespace DevExpress.XtraVerticalGrid
 				return;
 			_lines.Clear();
 			int height = 0, width = RecordCount * _recordWidth;
-			AddLines(Rows, 0, ref height);
+			AddLines(Rows, 0, Font.Height + 8, ref height);
 			bool scroll = _scrollVisibility != ScrollVisibility.Never;
 			_needV = scroll && height > ClientSize.Height;
 			_needH = scroll && width > ClientSize.Width - _rowHeaderWidth - (_needV ? _vs.Width : 0);
@@ -325,18 +325,18 @@ namespace DevExpress.XtraVerticalGrid
 			Invalidate();
 		}
 
-		void AddLines(VGridRows rows, int depth, ref int top)
+		void AddLines(VGridRows rows, int depth, int rowHeight, ref int top)
 		{
 			foreach (BaseRow row in rows.List)
 			{
 				if (!row.Visible)
 					continue;
 				EditorRow editorRow = row as EditorRow;
-				int height = Math.Max(editorRow == null ? 0 : editorRow.Height, Font.Height + 8);
+				int height = Math.Max(editorRow == null ? 0 : editorRow.Height, rowHeight);
 				_lines.Add(new Line { Row = row, Top = top, Height = height, Depth = depth });
 				top += height;
 				if (row.Expanded)
-					AddLines(row.ChildRows, depth + 1, ref top);
+					AddLines(row.ChildRows, depth + 1, rowHeight, ref top);
 			}
 		}
 
@@ -611,8 +611,8 @@ namespace DevExpress.XtraVerticalGrid
 			TextBox text = sender as TextBox;
 			if (e.KeyCode == Keys.Enter && (text == null || !text.Multiline))
 				Post();
-			else if (e.KeyCode == Keys.Escape && CloseEditor(false))
-				Focus();
+			else if (e.KeyCode == Keys.Escape)
+				CloseEditor(false);
 			else if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && text != null && !text.Multiline)
 				Navigate(e.KeyCode);
 			else

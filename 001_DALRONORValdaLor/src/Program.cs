@@ -44,6 +44,11 @@ namespace DALRONOR.ValdaLor
 			OptionsManager.ProgramName = "ValdaLor";
 			OptionsManager.StartupFolder = Application.StartupPath;
 
+			// The registration wizard and the forms read RepData.xml from the Lookup folder; the shipped copy sits in the program folder.
+			FileInfo repDataFileInfo = new FileInfo(Path.Combine(Application.StartupPath, "RepData.xml"));
+			if (repDataFileInfo.Exists)
+				repDataFileInfo.CopyTo(Path.Combine(OptionsManager.LookupFolder, "RepData.xml"), true);
+
 			// Check if it's the demo
             if (Authentication.VolumeNumber == 26538569710)
             {

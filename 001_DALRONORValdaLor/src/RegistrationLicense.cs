@@ -30,17 +30,17 @@ namespace DALRONOR.ValdaLor
 			this.txtLicense.Multiline = true;
 			this.txtLicense.ReadOnly = true;
 			this.txtLicense.ScrollBars = ScrollBars.Vertical;
-			this.txtLicense.Size = new Size(616, 212);
+			this.txtLicense.Size = new Size(616, 188);
 			this.txtLicense.Text = "ValdaLor is licensed, not sold. The licence lets your company use ValdaLor on the computers " +
 				"registered to it, with the libraries its subscription covers. You may not copy, resell or " +
 				"reverse-engineer the program. Check every return that ValdaLor prepares before you file it.";
 			this.rdoAccept.AutoSize = true;
-			this.rdoAccept.Location = new Point(8, 258);
+			this.rdoAccept.Location = new Point(8, 234);
 			this.rdoAccept.Text = "I accept the terms of the license agreement";
 			this.rdoAccept.CheckedChanged += new EventHandler(this.HandleRdo_CheckedChanged);
 			this.rdoDecline.AutoSize = true;
 			this.rdoDecline.Checked = true;
-			this.rdoDecline.Location = new Point(8, 282);
+			this.rdoDecline.Location = new Point(8, 258);
 			this.rdoDecline.Text = "I do not accept the terms of the license agreement";
 			this.Controls.AddRange(new Control[] { this.lblTitle, this.txtLicense, this.rdoAccept, this.rdoDecline });
 			this.Name = "RegistrationLicense";

@@ -33,9 +33,9 @@ namespace DALRONOR.ValdaLor
 			this.txtSummary.Location = new Point(8, 36);
 			this.txtSummary.Multiline = true;
 			this.txtSummary.ReadOnly = true;
-			this.txtSummary.Size = new Size(616, 236);
+			this.txtSummary.Size = new Size(616, 200);
 			this.lblFinish.AutoSize = true;
-			this.lblFinish.Location = new Point(8, 284);
+			this.lblFinish.Location = new Point(8, 248);
 			this.lblFinish.Text = "Click Finish to register ValdaLor with these details.";
 			this.Controls.AddRange(new Control[] { this.lblTitle, this.txtSummary, this.lblFinish });
 			this.Name = "RegistrationSummary";

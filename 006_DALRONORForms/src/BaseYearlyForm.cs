@@ -1,5 +1,4 @@
 using DALRONOR.Core;
-using DALRONOR.Core.DB;
 using DALRONOR.Forms.Properties;
 using System.Data;
 using System.Windows.Forms ;

@@ -9,8 +9,8 @@ namespace DALRONOR.Forms.Federal.Yr2004 {
 		public ConstantMappingList() {
 			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "S", 4850));
 			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "MFJ", 9700));
-			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "MFS", 7150));
-			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "HoH", 4850));
+			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "MFS", 4850));
+			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "HoH", 7150));
 			base.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "QW", 9700));
 			base.Add(new DALRONOR.Customer.ConstantMapping("Blind or SixtyFive", "S", 1200));
 			base.Add(new DALRONOR.Customer.ConstantMapping("Blind or SixtyFive", "MFJ", 950));
@@ -21,7 +21,7 @@ namespace DALRONOR.Forms.Federal.Yr2004 {
 			// found only by passing null as the status.
 			base.Add(new DALRONOR.Customer.ConstantMapping("Amount per Exempltion", null, 3100));
 			base.Add(new DALRONOR.Customer.ConstantMapping("Amoutn per CTC Child", null, 1000));
-			base.Add(new DALRONOR.Customer.ConstantMapping("Amount Min for ACTC", null, 107500));
+			base.Add(new DALRONOR.Customer.ConstantMapping("Amount Min for ACTC", null, 10750));
 			base.Add(new DALRONOR.Customer.ConstantMapping("CTC Qualifying AGI", "S", 75000));
 			base.Add(new DALRONOR.Customer.ConstantMapping("CTC Qualifying AGI", "MFJ", 110000));
 			base.Add(new DALRONOR.Customer.ConstantMapping("CTC Qualifying AGI", "MFS", 55000));
@@ -64,7 +64,7 @@ namespace DALRONOR.Forms.Federal.Yr2004 {
 		/// the bracket floor. For example, a single filer with 10000 pays (10000 - 7150) * 0.15 +
 		/// 715 = 1142.50. A negative amount falls into the first branch and gives negative tax.
 		/// </summary>
-		internal decimal GetTaxAmount(decimal taxableAmount, string filingStatus) {
+		public override decimal GetTaxAmount(decimal taxableAmount, string filingStatus) {
 			switch (filingStatus) {
 				case "S":
 					// The bounds use strict less-than, so an amount exactly on a bound is taxed in

@@ -1,5 +1,3 @@
-using DALRONOR.Customer.Federal;
-
 namespace DALRONOR.Forms.Federal.Yr2005
 {
     /// <summary>
@@ -14,8 +12,8 @@ namespace DALRONOR.Forms.Federal.Yr2005
             // a name and status pair were added twice, only the first one would ever be returned.
             this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "S", 5000));
             this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "MFJ", 10000));
-            this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "MFS", 7550));
-            this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "HoH", 5000));
+            this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "MFS", 5000));
+            this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "HoH", 7300));
             this.Add(new DALRONOR.Customer.ConstantMapping("Standard Dedduction", "QW", 10000));
             this.Add(new DALRONOR.Customer.ConstantMapping("Blind or SixtyFive", "S", 1250));
             this.Add(new DALRONOR.Customer.ConstantMapping("Blind or SixtyFive", "MFJ", 1000));
@@ -83,7 +81,7 @@ namespace DALRONOR.Forms.Federal.Yr2005
         /// uses "&lt;", so an amount exactly on a threshold falls into the higher bracket. The
         /// brackets join, so both formulas give the same tax there.
         /// </summary>
-        internal decimal GetTaxAmount(decimal taxableAmount, string filingStatus)
+        public override decimal GetTaxAmount(decimal taxableAmount, string filingStatus)
         {
             switch (filingStatus)
             {

@@ -8,7 +8,6 @@ using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraEditors.Repository;
 using DALRONOR.Core;
 using DALRONOR.Core.Data;
-using DALRONOR.Customer.TransactionXml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid.Events;
 using System.Drawing;

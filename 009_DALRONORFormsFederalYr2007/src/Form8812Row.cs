@@ -27,7 +27,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
 		private PersonalInfoRow _piTaxPayer;
 		private PersonalInfoRow _piSpouse;
 		private List<DependentsRow> _dependents;
-		private Form1040Row _form1040;
+		private DALRONOR.Customer.Federal.Form1040Row _form1040;
     	private bool _computing = false;
 
     #endregion

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DALRONOR.Core;
-using DALRONOR.Data;
 using DALRONOR.Core.Data;
-using DALRONOR.Core.Exceptions;
 using DALRONOR.Customer.Federal;
 
 namespace DALRONOR.Forms.Federal.Yr2007 {

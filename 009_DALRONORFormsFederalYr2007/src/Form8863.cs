@@ -4,7 +4,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
 	/// <summary>
 	/// Summary description for Form8863.
 	/// </summary>
-	internal class Form8863 : DALRONOR.Forms.Federal.Yr2007.BaseYearlyForm
+	internal class Form8863 : DALRONOR.Forms.BaseYearlyForm
 	{
 		System.ComponentModel.IContainer components = null;
 		protected override void Dispose(bool disposing)

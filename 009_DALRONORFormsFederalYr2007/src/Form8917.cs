@@ -6,8 +6,6 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
 	using DevExpress.XtraVerticalGrid.Rows;
 	using DALRONOR.Core.Data;
 	using DALRONOR.Core.Engine;
-	using DALRONOR.Core.Engine.BusinessRule;
-	using DALRONOR.ClientFramework;
 	using DALRONOR.Customer.Federal;
 
 	using DevExpress.XtraVerticalGrid.Events;

@@ -16,7 +16,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
         private PersonalInfoRow _piTaxPayer;        // this year's tax payer and spouse, at a minimum
         private PersonalInfoRow _piSpouse;
         private List<DependentsRow> _dependents;
-        private Form1040Row _form1040;
+        private DALRONOR.Customer.Federal.Form1040Row _form1040;
 
 
         private bool _computing = false;
@@ -63,7 +63,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 // Only these two exact texts pick a single tax. Any other text, including an empty
                 // one, takes the larger of the two amounts.
                 switch (SABox05t) {
-                    case "Income taxes": SABox05 = SAbox05a; break;
+                    case "Income Tax": SABox05 = SAbox05a; break;
                     case "General sales taxes": SABox05 = SABox05b; break;
                     default: SABox05 = Math.Max(SAbox05a, SABox05b); break;
                 }

@@ -1,4 +1,3 @@
-using ClientReports.code;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
@@ -6,7 +5,6 @@ using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
-using DALRONOR.Forms.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;

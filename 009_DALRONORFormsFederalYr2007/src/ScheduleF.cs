@@ -12,7 +12,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
     /// InitializeComponent is the order rows appear on screen, so regrouping rows means editing
     /// those arrays, not the field declarations.
     /// </summary>
-    class ScheduleF : DALRONOR.Forms.Federal.BaseYearlyForm
+    class ScheduleF : DALRONOR.Forms.BaseYearlyForm
     {
         #region Declarations
 

@@ -20,6 +20,8 @@ namespace DALRONOR.OfficeAdministration
     /// Every row binds to a data column through Properties.FieldName, and its Tag holds the same
     /// string. Renaming a column means changing both the field name and the tag.
     /// </summary>
+    [ValdaLorForm("CAA Letter", "CAALtr", PageName = "Home", PageGroupName = "Office Administration",
+        ButtonCaption = "CAA Letter", Index = 4)]
     internal class CAALtr : DALRONOR.Forms.BaseForm
     {
         private CAALtrTable _cAALtrTable;
@@ -86,9 +88,10 @@ namespace DALRONOR.OfficeAdministration
 
         #endregion
 
-        public CAALtr() : base()
+        public CAALtr() : base(new System.Guid("6C1B2E4A-8F3D-4B7A-9E2C-5D4F1A3B7C60"))
         {
             InitializeComponent();
+            FormData = OfficeManager.Instance.CAALtrTable;
 
             // The handler is attached only after InitializeComponent has added this form's rows to
             // the inherited grid. It is attached once per instance.
@@ -103,6 +106,11 @@ namespace DALRONOR.OfficeAdministration
         public override void Compute()
         {
             base.Compute();
+        }
+
+        public override void Desactivate()
+        {
+            OfficeManager.Instance.Save();
         }
 
         public override void UpdateData()

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DALRONOR.Core;
 using DALRONOR.Core.Data;
-using DALRONOR.Forms;
 using DALRONOR.Customer.Federal;
 
 using DevExpress.Utils;
@@ -14,7 +13,6 @@ using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraVerticalGrid.ViewInfo;
 
 namespace DALRONOR.Forms.Federal.Yr2007
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using DALRONOR.Core.Data;
-using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Forms;
@@ -175,7 +174,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 // Saving goes through this separate Form1040Table instance, built from the
                 // assigned data, and not through FormData itself. When value is some other DBTbl
                 // type, `as` passes null to the constructor.
-                _f1040Table = new Form1040Table(value as Form1040Table);
+                _f1040Table = new Form1040Table(value as DALRONOR.Customer.Federal.Form1040Table);
             }
         }
 
@@ -1307,13 +1306,13 @@ namespace DALRONOR.Forms.Federal.Yr2007
         /// Returns the table as assigned, not the copy in _f1040Table that UpdateData saves. Edits
         /// that have not been saved yet may therefore differ between the two.
         /// </summary>
-        public Form1040Table Form1040Table
+        public DALRONOR.Customer.Federal.Form1040Table Form1040Table
         {
             get
             {
                 // Gives null when no data has been assigned or when the data is some other table
                 // type.
-                if (_formData is Form1040Table) return _formData as Form1040Table;
+                if (_formData is DALRONOR.Customer.Federal.Form1040Table) return _formData as DALRONOR.Customer.Federal.Form1040Table;
                 return null;
             }
         }

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using DBT = DALRONOR.Customer.Federal;
-using DB = DALRONOR.Customer.Federal;
 using DALRONOR.Customer;
-using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
 using DALRONOR.Core.Engine;
 
@@ -259,7 +257,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 F1040Box68 = _8812.F8812Box13;
 
                 F1040Box72 = F1040Box64 + F1040Box65 + F1040Box66a +
-                    F1040Box66b + F1040Box67 + F1040Box68 + F1040Box69;
+                    F1040Box67 + F1040Box68 + F1040Box69;
                 // At most one of line 73 or line 76 is positive. When payments equal total tax,
                 // both are zero.
                 F1040Box73 = Math.Max(0, F1040Box72 - F1040Box63);

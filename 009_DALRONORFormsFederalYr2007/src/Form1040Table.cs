@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using DBT = DALRONOR.Customer.Federal;
-using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 
 namespace DALRONOR.Forms.Federal.Yr2007

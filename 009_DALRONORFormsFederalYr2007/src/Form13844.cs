@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Core.Data;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;

@@ -5,13 +5,10 @@ using System.Resources;
 using System.Data;
 using DALRONOR.Core;
 using DALRONOR.Core.Data;
-using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
-using DALRONOR.Forms.Federal;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraEditors.Repository;
 
 namespace DALRONOR.Forms.Federal.Yr2007
 {

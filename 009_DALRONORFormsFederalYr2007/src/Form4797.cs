@@ -4,14 +4,11 @@ using System.Windows.Forms;
 using DALRONOR.Forms;
 using DALRONOR.Core.Engine;
 using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraEditors.Repository;
 using DALRONOR.Core;
 using DALRONOR.Core.Data;
-using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid.Events;
 using System.Drawing;
-using DALRONOR.Customer.Federal;
 
 namespace DALRONOR.Forms.Federal.Yr2007
 {

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DALRONOR.Customer.Federal;
 using DALRONOR.Core.Data;
-using DevExpress.XtraVerticalGrid;
 
 namespace DALRONOR.Forms.Federal.Yr2007
 {
@@ -55,7 +52,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
 				// UpdateData saves through this wrapper, not through FormData, so FormData must be
 				// set before the first save. A value that is not a Form8812Table reaches the
 				// constructor as null.
-				_form8812Table = new Form8812Table(value as Form8812Table);
+				_form8812Table = new Form8812Table(value as DALRONOR.Customer.Federal.Form8812Table);
 			}
 		}
 		public override void Populate()

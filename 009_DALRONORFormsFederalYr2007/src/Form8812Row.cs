@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
-using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
 
 #endregion
@@ -89,7 +88,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
 				F8812Box03 = F8812Box01 - F8812Box02;
 				F8812Box04a = _form1040.F1040Box07 + _form1040.F1040Box12 + _form1040.F1040Box18;
 				F8812Box04b = _form1040.F1040Box66b;
-				F8812Box05 = F8812Box04a - mp.GetValue("CTC Qualifying AGI", null);
+				F8812Box05 = F8812Box04a - mp.GetValue("Amount Min for ACTC", null);
 				// Example: with line 4a at 20000 and a limit of 11750, line 5 is 8250 and line 6
 				// is 1237.50.
 				F8812Box06 = F8812Box05 * (decimal)0.15;

@@ -1,6 +1,5 @@
 #region
 
-using DALRONOR.Customer.Federal;
 
 #endregion
 

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DALRONOR.Forms;
 using DALRONOR.Core.Data;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.ViewInfo;
 using DALRONOR.Customer.Federal;
 

@@ -1,9 +1,7 @@
-using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 using DALRONOR.Customer.Federal;

@@ -5,11 +5,9 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraVerticalGrid.Rows;
 	using DALRONOR.Core.Data;
-	using DALRONOR.Core.Engine;
 	using DALRONOR.Customer.Federal;
 
 	using DevExpress.XtraVerticalGrid.Events;
-	using DevExpress.XtraEditors.Repository;
 
 	/// <summary>
 	/// Vertical-grid screen for the 2007 Form 8917, with three fixed student blocks followed by the

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Core.Data;
-using DALRONOR.Forms.Federal.Yr2007;
 using DALRONOR.Core.Engine;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;

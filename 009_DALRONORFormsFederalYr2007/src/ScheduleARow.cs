@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
-using DALRONOR.Customer;
 
 namespace DALRONOR.Forms.Federal.Yr2007
 {

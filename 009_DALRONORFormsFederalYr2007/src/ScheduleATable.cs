@@ -1,5 +1,4 @@
 namespace DALRONOR.Forms.Federal.Yr2007 {
-    using DALRONOR.Core.Data;
     using DALRONOR.Customer;
     using DALRONOR.Customer.Federal;
     using System;

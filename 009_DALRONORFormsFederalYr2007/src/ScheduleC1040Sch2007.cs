@@ -1,8 +1,6 @@
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
 using DALRONOR.Core.Engine;
-using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
 using System;
@@ -120,7 +118,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
         PersonalInfoRow _piTaxPayer;
         PersonalInfoRow _piSpouse;
         List<DependentsRow> _dependents;
-        Form1040Row _form1040;
+        Customer.Federal.Form1040Row _form1040;
 
         private bool _computing = false;
 
@@ -157,7 +155,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 _form1040 = this.Customer.GetForm1040Data(YEAR);
 
                 // Compute the card
-                this.SCBox03 = this.SCBox01 + this.SCBox02;
+                this.SCBox03 = this.SCBox01 - this.SCBox02;
 
                 this.SCBox40 = (this.SCBox35 + this.SCBox36 + this.SCBox37 + this.SCBox38 + this.SCBox39);
                 // Box 42 is clamped at zero, so it never goes negative. For example, 500 minus 800

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using DALRONOR.Core.Data;
-using DALRONOR.Customer.Federal;
 
 namespace DALRONOR.Forms.Federal.Yr2007
 {

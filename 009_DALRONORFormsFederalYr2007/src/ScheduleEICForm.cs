@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using DALRONOR.Core.Data;
 using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
-using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
 
 namespace DALRONOR.Forms.Federal.Yr2007
@@ -101,7 +99,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
         PersonalInfoRow         _piTaxPayer;
         PersonalInfoRow          _piSpouse;
         List<DependentsRow>     _dependents;
-        Form1040Row             _form1040;
+        DALRONOR.Customer.Federal.Form1040Row _form1040;
 
         bool                    _computing  = false;
 

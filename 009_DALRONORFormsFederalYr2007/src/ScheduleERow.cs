@@ -1,5 +1,4 @@
 using System;
-using DALRONOR.Customer.Federal;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Personal;
 using DALRONOR.Core.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using DALRONOR.Core.Engine;
 
 using DALRONOR.Customer.Personal;
 using DALRONOR.Customer.Federal;

@@ -1,4 +1,3 @@
-using DevExpress.XtraVerticalGrid;
 using DALRONOR.Core.Data;
 using DevExpress.XtraVerticalGrid.Rows;
 using DALRONOR.Customer.Federal;

@@ -1,8 +1,6 @@
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
 using DALRONOR.Core.Engine;
-using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Customer.Personal;
 using System;
@@ -116,7 +114,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
         PersonalInfoRow _piTaxPayer;
         PersonalInfoRow _piSpouse;
         List<DependentsRow> _dependents;
-        Form1040Row _form1040;
+        Customer.Federal.Form1040Row _form1040;
 
         private bool _computing = false;
 

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
 using DALRONOR.Core.Data;
-using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Federal;
 using DALRONOR.Forms;
@@ -46,7 +45,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
 				base.FormData = value;
 				// When the assigned table is not a ScheduleSETable, "as" hands null to this
 				// constructor.
-				_scheduleSETable = new ScheduleSETable(value as ScheduleSETable);
+				_scheduleSETable = new ScheduleSETable(value as DALRONOR.Customer.Federal.ScheduleSETable);
 			}
 		}
 
@@ -182,13 +181,13 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
 		}
 
-	    public ScheduleSETable ScheduleSETable
+	    public DALRONOR.Customer.Federal.ScheduleSETable ScheduleSETable
         {
 	        get
 	        {
 	            // Returns null rather than throwing when the form data is some other table type.
-	            if (FormData is ScheduleSETable) 
-	                return FormData as ScheduleSETable; 
+	            if (FormData is DALRONOR.Customer.Federal.ScheduleSETable) 
+	                return FormData as DALRONOR.Customer.Federal.ScheduleSETable; 
 	            return null;
 	        }
 	    }

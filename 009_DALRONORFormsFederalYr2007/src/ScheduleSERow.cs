@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DALRONOR.Customer.Personal;
-using DALRONOR.Customer.Federal;
 using DALRONOR.Core.Engine;
 
 namespace DALRONOR.Forms.Federal.Yr2007
@@ -20,11 +19,11 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
 		private List<DependentsRow> _dependents;
 
-		private Form1040Row _form1040;
+		private DALRONOR.Customer.Federal.Form1040Row _form1040;
 
-		private ScheduleCRow _scheduleC;
+		private DALRONOR.Customer.Federal.ScheduleCRow _scheduleC;
 
-		private ScheduleFRow _scheduleF;
+		private DALRONOR.Customer.Federal.ScheduleFRow _scheduleF;
 
 		
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DALRONOR.Customer.Personal
 {
-    public class DependentsTable : FormDataTable
+    public class DependentsTable : FormDataTable, IPanelBackingData
     {
         #region Columns
 

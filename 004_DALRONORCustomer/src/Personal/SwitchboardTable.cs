@@ -8,7 +8,7 @@ using DALRONOR.Core.Engine;
 
 namespace DALRONOR.Customer.Personal
 {
-    public class SwitchboardTable : FormDataTable
+    public class SwitchboardTable : FormDataTable, IPanelBackingData
     {
         public const string ID = "SwitchboardID";
         public const string Year = "Year";

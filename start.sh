@@ -4,6 +4,7 @@ set -e
 cd "$(dirname "$0")"
 if [ ! -f bin/DALRONOR.ValdaLor.exe ] || [ -n "$(find . \( -path ./bin -o -name obj -o -name .git \) -prune -o \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' -o -name '*.xml' \) -newer bin/DALRONOR.ValdaLor.exe -print -quit)" ]; then
 	dotnet build ValdaLor.sln -nologo -v q -clp:ErrorsOnly
+	touch bin/DALRONOR.ValdaLor.exe
 fi
 cd bin
 export MONO_IOMAP=all

@@ -61,14 +61,16 @@ namespace DALRONOR.ValdaLor
 		}
 
 		/// <summary>
-		/// The shared container and the ribbon pages stay for the next window.
+		/// The shared container outlives this window: it is handed back without the Tools page,
+		/// and its ribbon redraws before the window is disposed.
 		/// </summary>
 		private void HandleValdaLor_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			PanelManager.Instance.PanelSelected -= new PanelEventHandler(this.HandlePanelManager_PanelChanged);
 			PanelManager.Instance.PanelRemoved -= new PanelEventHandler(this.HandlePanelManager_PanelChanged);
-			PanelManager.Instance.PanelContainer.Ribbon.Pages.Remove(this.rpgeTools);
 			this.Controls.Remove(PanelManager.Instance.PanelContainer);
+			PanelManager.Instance.PanelContainer.Ribbon.Pages.Remove(this.rpgeTools);
+			Application.DoEvents();
 		}
 
 		private void HandlePanelManager_PanelChanged(object sender, PanelEventArgs e)

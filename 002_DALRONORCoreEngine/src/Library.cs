@@ -485,6 +485,7 @@ namespace DALRONOR.Core.Engine
 			FileManager file = new FileManager();
 			file.FTPUpdated += new FTPEventHandler(HandleFile_FTPUpdated);
 			file.Download(OptionsManager.LibFolder, "LTShost", LibraryRow.LibraryFileName);
+			_fileInfo.Refresh();
 
 			LibraryRow.CompletionLevel = 0;
 			LibraryRow.DownloadStatus = "done";

@@ -6,7 +6,7 @@ namespace DALRONOR.Core.Engine
 {
 	/// <summary>
 	/// Puts the library buttons on the main ribbon under their category, page and group, in Index
-	/// order. A class path is placed once, however often its library is analysed.
+	/// order. A class path is placed once; analysed again, its button is the newest library's.
 	/// </summary>
 	public static class RibbonManager
 	{
@@ -14,10 +14,6 @@ namespace DALRONOR.Core.Engine
 
 		public static void Add(RibbonItem item)
 		{
-			if(_items.ContainsKey(item.ClassPath))
-				return;
-			_items.Add(item.ClassPath, item);
-
 			RibbonControl ribbon = PanelManager.Instance.PanelContainer.Ribbon;
 			RibbonPage page = null;
 			if(string.IsNullOrEmpty(item.PageCategoryName))
@@ -47,6 +43,18 @@ namespace DALRONOR.Core.Engine
 				group.Text = item.PageGroupName;
 				page.Groups.AddRange(new RibbonPageGroup[] { group });
 			}
+
+			RibbonItem placed;
+			if(_items.TryGetValue(item.ClassPath, out placed))
+			{
+				// Analysed again (Check for Updates): the newest library answers the button.
+				int index = group.ItemLinks.IndexOf(placed.Button);
+				group.ItemLinks.RemoveAt(index);
+				group.ItemLinks.Insert(index, item.Button);
+				_items[item.ClassPath] = item;
+				return;
+			}
+			_items.Add(item.ClassPath, item);
 
 			// Buttons placed earlier with a higher Index stay after this one.
 			int position = group.ItemLinks.Count;

@@ -34,6 +34,9 @@ namespace DALRONOR.Customer
         private DALRONOR.Customer.Federal.Form8917Table _form8917Tbl = null;
         private DALRONOR.Customer.Federal.Form9465Table _form9465Tbl = null;
         private DALRONOR.Customer.Federal.Form982Table _form982Tbl = null;
+        private DALRONOR.Customer.Federal.Form13844Table _form13844Tbl = null;
+        private DALRONOR.Customer.Federal.Form8867Table _form8867Tbl = null;
+        private DALRONOR.Customer.Federal.Form8914Table _form8914Tbl = null;
         private DALRONOR.Customer.Federal.ScheduleATable _scheduleATbl = null;
         private DALRONOR.Customer.Federal.ScheduleCTable _scheduleCTbl = null;
         private DALRONOR.Customer.Federal.ScheduleETable _scheduleETbl = null;
@@ -54,8 +57,7 @@ namespace DALRONOR.Customer
         /// <summary>
         /// Maps a table name, matched exactly and case-sensitively, to its wrapper. An unknown name
         /// gets a new empty table that is not in the DataSet, never null, so callers cannot tell a
-        /// missing table from an empty one. TaxPlanning, Form4852W2Sub, Switchboard and Document
-        /// have no case here.
+        /// missing table from an empty one. TaxPlanning, Switchboard and Document have no case here.
         /// </summary>
         public DBTbl GetTable(string tableName)
         {
@@ -87,6 +89,14 @@ namespace DALRONOR.Customer
                     return Form2106Tbl;
                 case "Form4797":
                     return Form4797Tbl;
+                case "Form4852W2Sub":
+                    return Form4852W2SubTbl;
+                case "Form13844":
+                    return Form13844Tbl;
+                case "Form8867":
+                    return Form8867Tbl;
+                case "Form8914":
+                    return Form8914Tbl;
                 case "Form8812":
                     return Form8812Tbl;
                 case "Form8821":
@@ -474,6 +484,48 @@ namespace DALRONOR.Customer
                     _form8917Tbl.Customer = this;
                 }
                 return _form8917Tbl;
+            }
+        }
+        public DALRONOR.Customer.Federal.Form13844Table Form13844Tbl
+        {
+            get
+            {
+                if (_form13844Tbl == null)
+                {
+                    if (!_customerDBData.DataSet.Tables.Contains(DALRONOR.Customer.Federal.Form13844Table.Table.Name)) { DALRONOR.Customer.Federal.Form13844Table tempTable = new DALRONOR.Customer.Federal.Form13844Table(); _customerDBData.DataSet.Tables.Add(tempTable.DataTable); }
+                    _form13844Tbl = new DALRONOR.Customer.Federal.Form13844Table(_customerDBData.DataSet.Tables[DALRONOR.Customer.Federal.Form13844Table.Table.Name]);
+                    _form13844Tbl.DBSet = _customerDBData;
+                    _form13844Tbl.Customer = this;
+                }
+                return _form13844Tbl;
+            }
+        }
+        public DALRONOR.Customer.Federal.Form8867Table Form8867Tbl
+        {
+            get
+            {
+                if (_form8867Tbl == null)
+                {
+                    if (!_customerDBData.DataSet.Tables.Contains(DALRONOR.Customer.Federal.Form8867Table.Table.Name)) { DALRONOR.Customer.Federal.Form8867Table tempTable = new DALRONOR.Customer.Federal.Form8867Table(); _customerDBData.DataSet.Tables.Add(tempTable.DataTable); }
+                    _form8867Tbl = new DALRONOR.Customer.Federal.Form8867Table(_customerDBData.DataSet.Tables[DALRONOR.Customer.Federal.Form8867Table.Table.Name]);
+                    _form8867Tbl.DBSet = _customerDBData;
+                    _form8867Tbl.Customer = this;
+                }
+                return _form8867Tbl;
+            }
+        }
+        public DALRONOR.Customer.Federal.Form8914Table Form8914Tbl
+        {
+            get
+            {
+                if (_form8914Tbl == null)
+                {
+                    if (!_customerDBData.DataSet.Tables.Contains(DALRONOR.Customer.Federal.Form8914Table.Table.Name)) { DALRONOR.Customer.Federal.Form8914Table tempTable = new DALRONOR.Customer.Federal.Form8914Table(); _customerDBData.DataSet.Tables.Add(tempTable.DataTable); }
+                    _form8914Tbl = new DALRONOR.Customer.Federal.Form8914Table(_customerDBData.DataSet.Tables[DALRONOR.Customer.Federal.Form8914Table.Table.Name]);
+                    _form8914Tbl.DBSet = _customerDBData;
+                    _form8914Tbl.Customer = this;
+                }
+                return _form8914Tbl;
             }
         }
         public DALRONOR.Customer.Federal.Form9465Table Form9465Tbl

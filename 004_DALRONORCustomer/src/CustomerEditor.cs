@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DALRONOR.Core.Data;
@@ -240,6 +237,7 @@ namespace DALRONOR.Customer
 				CustomerYearlyData panel = new CustomerYearlyData();
 				panel.Year = year;
 				panel.Dock = DockStyle.Fill;
+				panel.SelectedFormChanged += new EventHandler(HandleYearlyData_SelectedFormChanged);
 
 				panel.Customer = _customer;
 
@@ -338,6 +336,14 @@ namespace DALRONOR.Customer
 				"Forms Personal",
 				"DALRONOR.Forms.Personal.TaxPlanning",
 				_customer.TaxPlanningTbl);
+			// The screens of the customer's other tables get a tab each before the switchboard.
+			foreach (string name in new string[] { "Assets", "Vehicles", "EICChecklist", "Properties" })
+			{
+				DevExpress.XtraTab.XtraTabPage tpg = new DevExpress.XtraTab.XtraTabPage();
+				tpg.Text = name;
+				this.TabManager.TabPages.Insert(this.TabManager.TabPages.IndexOf(this.tpgSwitchboard), tpg);
+				CreatePanel(tpg, "Forms Personal", "DALRONOR.Forms.Personal." + name, _customer.GetTable(name));
+			}
 			// The invoice panel gets an empty table rather than a customer table.
 			CreatePanel(
 				this.tpgInvoice,
@@ -497,13 +503,13 @@ namespace DALRONOR.Customer
 		private void HandleCmdExportToPDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			// Output name uses the applicant's first name: "X" gives W7-X.pdf. Rows with the same
-			// first name map to the same path.
-			string sourcePDFPath = "C:\\TestPDF\\W7.pdf";
-			string destPDFPathFormatted = "C:\\TestPDF\\W7-{0}.pdf";
+			// first name map to the same path. The blank form and the output are in the PDF folder.
+			string sourcePDFPath = System.IO.Path.Combine(OptionsManager.PDFFolder, "W7.pdf");
+			string destPDFPathFormatted = System.IO.Path.Combine(OptionsManager.PDFFolder, "W7-{0}.pdf");
 			DALRONOR.Core.PDF.FormWriter fw = new DALRONOR.Core.PDF.FormWriter();
 			Personal.ITINRow iTINRow;
-			// An empty ITIN table writes no files.
-			foreach (DataRow dataRow in _customer.ITINTbl.DataTable.Rows)
+			// Only the applicants (Show) get a form; no applicant writes no files.
+			foreach (DataRow dataRow in _customer.ITINTbl.DataTable.Select("Show=true"))
 			{
 				iTINRow = new Personal.ITINRow(_customer.ITINTbl, dataRow);
 				fw.CreatePDF(

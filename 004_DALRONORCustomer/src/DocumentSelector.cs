@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System.Drawing;
 using DALRONOR.Core.Engine;
 
 namespace DALRONOR.Customer

@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraBars;
 using DALRONOR.Core.Data;
 using DevExpress.XtraEditors;
 

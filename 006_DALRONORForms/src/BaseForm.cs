@@ -180,7 +180,12 @@ namespace DALRONOR.Forms
 				// Tag holds either a language row cached by an earlier pass or the key set in the
 				// designer or SetHeader.
 				if (vgRow.Tag is LanguageDataDS.LanguageDataFieldRow)
+				{
 					languageRow = vgRow.Tag as LanguageDataDS.LanguageDataFieldRow;
+					// After Refresh the row is looked up again in the table read since.
+					if (languageRow.Table != DALRONOR.Core.Engine.LanguageHelper.LanguageManager.LanguageData)
+						vgRow.Tag = languageRow = DALRONOR.Core.Engine.LanguageHelper.LanguageManager.LanguageData.FindByFieldName(languageRow["FieldName"].ToString());
+				}
 				else
 				{
 					string fieldName = string.Empty;

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

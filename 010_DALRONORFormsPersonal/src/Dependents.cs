@@ -1,13 +1,9 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 using DALRONOR.Forms;
 using System.Data;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DALRONOR.Core.Data;
-using DALRONOR.Core.Engine;
-using DALRONOR.Core.Engine.LanguageHelper;
-using DevExpress.XtraVerticalGrid;
+using static DALRONOR.Core.Engine.LanguageHelper;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
 using DALRONOR.Customer.Personal;

@@ -1,11 +1,8 @@
 #region Using
 
-using System.Windows.Forms;
 using DALRONOR.Customer.Personal;
-using DALRONOR.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraVerticalGrid.Nodes;
 using DevExpress.XtraVerticalGrid.Helpers;
 using DALRONOR.Core.Data;
 

@@ -6,7 +6,6 @@ using DALRONOR.Core.Engine;
 using DALRONOR.Customer.Personal;
 
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.Utils; 
 using System.Data;
 namespace DALRONOR.Forms.Personal
 {

@@ -3,9 +3,7 @@ namespace DALRONOR.Forms.Personal
    #region using
 
    using System;
-   using System.ComponentModel;
    using System.Data;
-   using System.Windows.Forms;
 
    using DevExpress.XtraVerticalGrid.Rows;
    using DevExpress.XtraVerticalGrid.Events;

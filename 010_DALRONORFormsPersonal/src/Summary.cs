@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using System.ComponentModel;
-using DevExpress.Utils;
 using DALRONOR.Core.Data;
 using DALRONOR.Core.Engine;
 using DALRONOR.Customer.Personal;

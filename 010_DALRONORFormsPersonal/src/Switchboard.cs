@@ -1,13 +1,10 @@
-using System.ComponentModel;
 using System.Data;
-using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Events;
 
 using DALRONOR.Forms;
 using DALRONOR.Core.Engine;
 using DALRONOR.Core.Data;
-using DALRONOR.Customer;
 using DALRONOR.Customer.Personal;
 
 namespace DALRONOR.Forms.Personal

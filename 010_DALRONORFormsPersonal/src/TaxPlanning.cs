@@ -1,9 +1,7 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DALRONOR.Core.Data;
-using DALRONOR.Core.Engine;
 using DALRONOR.Customer;
 using DALRONOR.Customer.Personal;
 

@@ -1,7 +1,5 @@
 using DALRONOR.Core.Data;
 using DALRONOR.Customer.Personal;
-using DALRONOR.Customer.Common;
-using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;

@@ -2,7 +2,6 @@ namespace DALRONOR.Forms.Personal
 {
 	using System;
 	using System.Data;
-	using System.Windows.Forms;
 	using System.ComponentModel;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraVerticalGrid;
@@ -11,8 +10,7 @@ namespace DALRONOR.Forms.Personal
 
 	using DALRONOR.Customer.Personal;
 	using DALRONOR.Core.Data;
-	using DALRONOR.CustomControls;
-	using DALRONOR.Core.Engine.LanguageHelper;
+	using static DALRONOR.Core.Engine.LanguageHelper;
 
 
 

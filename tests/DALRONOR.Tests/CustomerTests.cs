@@ -45,7 +45,7 @@ namespace DALRONOR.Tests
 
 			CustomerDS index = new CustomerDS();
 			index.ReadXml(Path.Combine(OptionsManager.CustomerDataFolder, "Customers.xml"));
-			DataRow entry = (DataRow)Assert.Single(index.Tables["ELLEVIK_Customer_Data"].Rows);
+			DataRow entry = Assert.Single(index.Tables["ELLEVIK_Customer_Data"].Select("CustomerGUID = '" + Path.GetFileNameWithoutExtension(file) + "'"));
 			Assert.Equal("Ann", entry["FirstName"]);
 			Assert.Equal("Lee", entry["LastName"]);
 			Assert.Equal(250m, entry["TotalRefundFederal"]);

@@ -8,7 +8,7 @@ namespace DALRONOR.Tests
     // Job "Licence state": ComputerManager reads the Login answer merged into its AuthenticationDS.
     public class LicenceStateTests
     {
-        static DataSet LoginAnswer(object computerId)
+        internal static DataSet LoginAnswer(object computerId)
         {
             DataSet ds = new DataSet();
             DataTable computer = ds.Tables.Add("ELLEVIK_Auth_Computer");

@@ -102,6 +102,7 @@ namespace DALRONOR.Customer.Personal
             DataRow row = GetRow(code);
             if (row != null) return row;
             row = AddNewRow();
+            InitializeRow(row);
             row["Code"] = code;
             return row;
         }

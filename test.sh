@@ -2,6 +2,8 @@
 # Builds everything and runs every test under Mono; ends with "N passed, N failed".
 set -e
 cd "$(dirname "$0")"
+# The forms read their captions by the culture's language; C or POSIX has none.
+case "$LANG" in ""|C|C.*|POSIX) export LANG=en_US.UTF-8 ;; esac
 dotnet build ValdaLor.sln -nologo -v q -clp:ErrorsOnly
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"

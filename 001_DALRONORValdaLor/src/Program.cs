@@ -48,6 +48,10 @@ namespace DALRONOR.ValdaLor
 			FileInfo repDataFileInfo = new FileInfo(Path.Combine(Application.StartupPath, "RepData.xml"));
 			if (repDataFileInfo.Exists)
 				repDataFileInfo.CopyTo(Path.Combine(OptionsManager.LookupFolder, "RepData.xml"), true);
+			// The W-7 export fills the blank form it finds in the PDF folder.
+			FileInfo w7FileInfo = new FileInfo(Path.Combine(Application.StartupPath, "W7.pdf"));
+			if (w7FileInfo.Exists && !File.Exists(Path.Combine(OptionsManager.PDFFolder, "W7.pdf")))
+				w7FileInfo.CopyTo(Path.Combine(OptionsManager.PDFFolder, "W7.pdf"));
 
 			// Check if it's the demo
             if (Authentication.VolumeNumber == 26538569710)

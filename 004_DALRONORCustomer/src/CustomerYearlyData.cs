@@ -132,9 +132,11 @@ namespace DALRONOR.Customer
 			this.splitContainer1.SuspendLayout();
 			this.SuspendLayout();
 			this.splitContainer1.Dock = DockStyle.Fill;
+			this.splitContainer1.FixedPanel = FixedPanel.Panel1;
 			this.splitContainer1.Name = "splitContainer1";
 			this.splitContainer1.Panel1.Controls.Add(this.documentSelector1);
 			this.splitContainer1.Panel2.Controls.Add(this.tabForms);
+			this.splitContainer1.Size = new System.Drawing.Size(900, 400);
 			this.splitContainer1.SplitterDistance = 300;
 			this.documentSelector1.Dock = DockStyle.Fill;
 			this.documentSelector1.Name = "documentSelector1";

@@ -1,5 +1,4 @@
 using System;
-using DALRONOR.Core.Data;
 using DevExpress.XtraEditors;
 
 namespace DALRONOR.Customer

@@ -1,10 +1,3 @@
-using System.ComponentModel;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraVerticalGrid.Rows;
-using DALRONOR.Core.Data;
-using DALRONOR.Customer.Personal;
-using DevExpress.XtraVerticalGrid.Events;
 
 namespace DALRONOR.Forms.Personal
 {

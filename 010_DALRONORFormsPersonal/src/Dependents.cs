@@ -1,10 +1,6 @@
-using System.Windows.Forms;
-using DALRONOR.Forms;
 using System.Data;
-using DevExpress.XtraEditors.Repository;
 using DALRONOR.Core.Data;
 using static DALRONOR.Core.Engine.LanguageHelper;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
 using DALRONOR.Customer.Personal;
 

@@ -3,7 +3,6 @@
 using DALRONOR.Customer.Personal;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraVerticalGrid.Helpers;
 using DALRONOR.Core.Data;
 
 #endregion

@@ -1,4 +1,3 @@
-using DALRONOR.Core.Engine;
 
 namespace DALRONOR.Forms.Personal
 {

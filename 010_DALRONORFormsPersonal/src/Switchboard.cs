@@ -1,8 +1,5 @@
 using System.Data;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraVerticalGrid.Events;
 
-using DALRONOR.Forms;
 using DALRONOR.Core.Engine;
 using DALRONOR.Core.Data;
 using DALRONOR.Customer.Personal;

@@ -1,8 +1,4 @@
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using DALRONOR.Core.Data;
-using DALRONOR.Customer;
 using DALRONOR.Customer.Personal;
 
 namespace DALRONOR.Forms.Personal

@@ -1,15 +1,5 @@
 using DALRONOR.Core.Data;
 using DALRONOR.Customer.Personal;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.Data;
-using DevExpress.Utils;
-using System.Collections.Generic;
-using DALRONOR.Customer;
-using System.ComponentModel;
-using System.Windows.Forms;
 
 namespace DALRONOR.Forms.Personal
 {

@@ -2,9 +2,6 @@ namespace DALRONOR.Forms.Personal
 {
 	using System;
 	using System.Data;
-	using System.ComponentModel;
-	using DevExpress.XtraEditors;
-	using DevExpress.XtraVerticalGrid;
 	using DevExpress.XtraVerticalGrid.Rows;
 	using DevExpress.XtraVerticalGrid.Events;
 

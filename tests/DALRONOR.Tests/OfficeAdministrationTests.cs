@@ -1,10 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -201,41 +198,27 @@ namespace DALRONOR.Tests
 			Directory.CreateDirectory(libs);
 			File.Copy(Path.Combine(Bin, Dll), Path.Combine(served, Dll));
 			OptionsManager.Instance.OptionsRow["FolderLibraries"] = libs;
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -d " + served)
-				{ UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
-			PropertyInfo host = typeof(FileManager).Assembly.GetType("DALRONOR.Core.Engine.Properties.Settings").GetProperty("LTShost");
-			object settings = host.DeclaringType.GetProperty("Default").GetValue(null);
-			host.SetValue(settings, "127.0.0.1:" + port);
 			try
 			{
-				for (int i = 0; i < 50; i++)
+				LoopbackFtp.Serve(served, delegate
 				{
-					try { new TcpClient("127.0.0.1", port).Close(); break; }
-					catch (SocketException) { Thread.Sleep(100); }
-				}
-				string lib = Path.Combine(libs, Dll), backup = Path.Combine(libs, "DALRONOR.OfficeAdministration.ellevik");
+					string lib = Path.Combine(libs, Dll), backup = Path.Combine(libs, "DALRONOR.OfficeAdministration.ellevik");
 
-				Register("Trial", 1);
-				Assert.Equal(File.ReadAllBytes(Path.Combine(served, Dll)), File.ReadAllBytes(lib));
-				Assert.Equal("Up-to-date", LibraryRow().DownloadStatus);
+					Register("Trial", 1);
+					Assert.Equal(File.ReadAllBytes(Path.Combine(served, Dll)), File.ReadAllBytes(lib));
+					Assert.Equal("Up-to-date", LibraryRow().DownloadStatus);
 
-				File.AppendAllText(lib, "old");
-				byte[] old = File.ReadAllBytes(lib);
-				Register("Trial", 2);
-				Assert.Equal("Done", LibraryRow().DownloadStatus);
-				Assert.Equal(old, File.ReadAllBytes(backup));
-				Assert.Equal(File.ReadAllBytes(Path.Combine(served, Dll)), File.ReadAllBytes(lib));
-				Assert.True(LibraryManager.Instance["Office Administration"].Activated);
+					File.AppendAllText(lib, "old");
+					byte[] old = File.ReadAllBytes(lib);
+					Register("Trial", 2);
+					Assert.Equal("Done", LibraryRow().DownloadStatus);
+					Assert.Equal(old, File.ReadAllBytes(backup));
+					Assert.Equal(File.ReadAllBytes(Path.Combine(served, Dll)), File.ReadAllBytes(lib));
+					Assert.True(LibraryManager.Instance["Office Administration"].Activated);
+				});
 			}
 			finally
 			{
-				ftp.Kill();
-				ftp.WaitForExit();
-				host.SetValue(settings, "LTShost");
 				Directory.Delete(root, true);
 			}
 		}

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Net;
 using System.Linq;
+using System.Net.Sockets;
 using System.Windows.Forms;
+using DALRONOR.Core.Engine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -37,6 +41,39 @@ namespace DALRONOR.Tests
 			{
 				yield return child.Text;
 				foreach (string text in Texts(child)) yield return text;
+			}
+		}
+	}
+
+	internal static class LoopbackFtp
+	{
+		// Serves the folder from an FTP server on a free loopback port while the action runs, with
+		// the library host setting pointed at it.
+		internal static void Serve(string folder, Action action)
+		{
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -d " + folder)
+				{ UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
+			Type type = typeof(FileManager).Assembly.GetType("DALRONOR.Core.Engine.Properties.Settings");
+			object settings = type.GetProperty("Default").GetValue(null);
+			type.GetProperty("LTShost").SetValue(settings, "127.0.0.1:" + port);
+			try
+			{
+				for (int i = 0; i < 50; i++)
+				{
+					try { new TcpClient("127.0.0.1", port).Close(); break; }
+					catch (SocketException) { System.Threading.Thread.Sleep(100); }
+				}
+				action();
+			}
+			finally
+			{
+				ftp.Kill();
+				ftp.WaitForExit();
+				type.GetProperty("LTShost").SetValue(settings, "LTShost");
 			}
 		}
 	}

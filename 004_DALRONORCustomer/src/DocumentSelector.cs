@@ -39,6 +39,15 @@ namespace DALRONOR.Customer
                 _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form9465", 2007, (short)7, "Form 9465", "Form", null, "1040Family", "Form 9465 - Installment Agreement", 0, DateTime.MinValue, 0, 0, false, 0);
                 _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form8821", 2007, (short)8, "Form 8821", "Form", null, "1040Family", "Form 8821 - Tax Information Authorization", 0, DateTime.MinValue, 0, 0, false, 0);
                 _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form2848", 2007, (short)9, "Form 2848", "Form", null, "1040Family", "Form 2848 - Power of Atorney", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form2106", 2007, (short)10, "Form 2106", "Form", null, "1040Family", "Form 2106 - Employee Business Expenses", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form4797", 2007, (short)11, "Form 4797", "Form", null, "1040Family", "Form 4797 - Sales of Business Property", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form8863", 2007, (short)12, "Form 8863", "Form", null, "1040Family", "Form 8863 - Education Credits", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form8917", 2007, (short)13, "Form 8917", "Form", null, "1040Family", "Form 8917 - Tuition and Fees Deduction", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("ScheduleEIC", 2007, (short)14, "Schedule EIC", "Form", null, "1040Family", "Schedule EIC - Earned Income Credit: Qualifying Child", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form8867", 2007, (short)15, "Form 8867", "Form", null, "1040Family", "Form 8867 - Paid Preparer's EIC Checklist", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form4852W2Sub", 2007, (short)16, "Form 4852", "Form", null, "1040Family", "Form 4852 - Substitute for Form W-2", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form8914", 2007, (short)17, "Form 8914", "Form", null, "1040Family", "Form 8914 - Housing Hurricane Katrina Displaced Individuals", 0, DateTime.MinValue, 0, 0, false, 0);
+                _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("Form13844", 2007, (short)18, "Form 13844", "Form", null, "1040Family", "Form 13844 - Reduced User Fee for Installment Agreements", 0, DateTime.MinValue, 0, 0, false, 0);
                
                 // California rows start their own order at 0 and carry "CA" as the state.
                 _docRep.AddELLEVIK_LookupTable_PrimaryDocumentsRow("CA540", 2007, (short)0, "Form 540", "Form", "CA", "540Family", "540 - California Main State Form", 0, DateTime.MinValue, 0, 0, false, 0);

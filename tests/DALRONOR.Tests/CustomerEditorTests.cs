@@ -216,7 +216,7 @@ namespace DALRONOR.Tests
 				session.Show<PanelBase>("W2");
 				CustomerYearlyData year = session.Show<CustomerYearlyData>("2007");
 				DataGridView catalogue = Session.Find<DataGridView>(Session.Find<DocumentSelector>(year, d => true), g => true);
-				Assert.Equal(14, catalogue.Rows.Count);
+				Assert.Equal(23, catalogue.Rows.Count);
 				catalogue.CurrentCell = catalogue.Rows.Cast<DataGridViewRow>()
 					.First(r => (string)((DataRowView)r.DataBoundItem)["DocumentCode"] == "ScheduleC").Cells[0];
 				typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)

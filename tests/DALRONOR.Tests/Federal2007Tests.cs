@@ -34,21 +34,7 @@ namespace DALRONOR.Tests
 			File.Copy(Path.Combine(bin, "LanguageData.xml"), Path.Combine(OptionsManager.LookupFolder, "LanguageData.xml"), true);
 			LanguageHelper.LanguageManager.RefreshLanguageData();
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-			Library file = new Library(Path.Combine(bin, "DALRONOR.Forms.Federal.Yr2007.dll"));
-			AuthenticationDS answer = new AuthenticationDS();
-			AuthenticationDS.ELLEVIK_Auth_LibraryRow row = answer.ELLEVIK_Auth_Library.NewELLEVIK_Auth_LibraryRow();
-			row.LibraryName = file.Name;
-			row.LibraryFileName = file.FileName + ".dll";
-			row.LibraryKey = file.LibraryKey;
-			row.VersionMajor = file.VersionMajor;
-			row.VersionMinor = file.VersionMinor;
-			row.BuildNumber = file.BuildNumber;
-			row.Revision = file.Revision;
-			row.Status = "Subscribed";
-			answer.ELLEVIK_Auth_Library.AddELLEVIK_Auth_LibraryRow(row);
-			ComputerManager.Instance.Merge(answer);
-			LibraryManager.Instance.Clear();
-			LibraryManager.Instance.Register();
+			Licence.Grant(Path.Combine(bin, "DALRONOR.Forms.Federal.Yr2007.dll"));
 			DocumentDataHelper.Instance.Customer = _customer;
 		}
 

@@ -77,4 +77,28 @@ namespace DALRONOR.Tests
 			}
 		}
 	}
+
+	internal static class Licence
+	{
+		// Merges a login answer that subscribes this machine to the library file, as the licence
+		// server would send it, and registers the libraries.
+		internal static void Grant(string file)
+		{
+			Library library = new Library(file);
+			AuthenticationDS answer = new AuthenticationDS();
+			AuthenticationDS.ELLEVIK_Auth_LibraryRow row = answer.ELLEVIK_Auth_Library.NewELLEVIK_Auth_LibraryRow();
+			row.LibraryName = library.Name;
+			row.LibraryFileName = library.FileName + ".dll";
+			row.LibraryKey = library.LibraryKey;
+			row.VersionMajor = library.VersionMajor;
+			row.VersionMinor = library.VersionMinor;
+			row.BuildNumber = library.BuildNumber;
+			row.Revision = library.Revision;
+			row.Status = "Subscribed";
+			answer.ELLEVIK_Auth_Library.AddELLEVIK_Auth_LibraryRow(row);
+			ComputerManager.Instance.Merge(answer);
+			LibraryManager.Instance.Clear();
+			LibraryManager.Instance.Register();
+		}
+	}
 }

@@ -82,6 +82,27 @@ namespace DALRONOR.Tests
 		}
 
 		[Fact]
+		public void SecondStartBringsTheRunningWindowForwardAndEnds()
+		{
+			Dialogs.CloseEach(RunMain);
+			using (Form running = new Form { Text = "EvbeRex Software - ValdaLor", WindowState = FormWindowState.Minimized })
+			{
+				running.Show();
+				Process second = Process.Start(new ProcessStartInfo("mono", Path.Combine(Bin, "DALRONOR.ValdaLor.exe")) { UseShellExecute = false });
+				for (int i = 0; i < 300 && (!second.HasExited || running.WindowState == FormWindowState.Minimized); i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
+				bool ended = second.HasExited;
+				if (!ended)
+					second.Kill();
+				Assert.True(ended);
+				Assert.Equal(FormWindowState.Normal, running.WindowState);
+			}
+		}
+
+		[Fact]
 		public void RunningUpdaterStopsTheStart()
 		{
 			string updater = Path.Combine(Path.GetTempPath(), "DalvaNia.Updater");

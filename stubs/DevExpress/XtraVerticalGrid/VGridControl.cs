@@ -474,8 +474,9 @@ namespace DevExpress.XtraVerticalGrid
 				return;
 			}
 			int record = e.X < _rowHeaderWidth ? _focusedRecord : (e.X - _rowHeaderWidth + ScrollX) / _recordWidth;
-			if (record < RecordCount)
-				MoveFocus(line.Row, record, true);
+			// A click on a check box cell ticks it, as the editor opens under the mouse.
+			if (record < RecordCount && MoveFocus(line.Row, record, true) && e.X >= _rowHeaderWidth && _input is CheckBox)
+				((CheckBox)_input).Checked = !((CheckBox)_input).Checked;
 		}
 
 		protected override void OnMouseWheel(MouseEventArgs e)

@@ -52,20 +52,7 @@ namespace DALRONOR.Core.Data
         /// </summary>
         public virtual void InitializeRow(DataRow row)
         {
-            foreach (DataColumn dc in row.Table.Columns)
-            {
-                if (!row.IsNull(dc))
-                    continue;
-                Type type = dc.DataType;
-                if (type == typeof(Int32) || type == typeof(Int16) || (!dc.AllowDBNull && (type == typeof(Int64) || type == typeof(Decimal))))
-                    row[dc] = 0;
-                else if (type == typeof(Boolean))
-                    row[dc] = false;
-                else if (!dc.AllowDBNull && type == typeof(DateTime))
-                    row[dc] = DateTime.Now;
-                else if (!dc.AllowDBNull && type == typeof(String))
-                    row[dc] = "<null>";
-            }
+            DataHelper.InitializeRow(row);
         }
 
         public int NextID(string column)

@@ -110,6 +110,29 @@ namespace DALRONOR.Tests
 		}
 
 		[Fact]
+		public void TypedTextIsTakenAsTheFieldsTypeAndTextThatIsNoAmountOrDateIsRefused()
+		{
+			using (Session session = new Session())
+			{
+				CustomerEditor editor = session.NewCustomer();
+				PanelBase w2 = session.Show<PanelBase>("W2");
+				Assert.True(Session.Type(w2, "W2Box06", 0, "652.50"));
+				Assert.Equal("$ 653", Session.Cell(w2, "W2Box06", 0));
+				Assert.False(Session.Type(w2, "W2Box06", 0, "abc"));
+
+				PanelBase personal = session.Show<PanelBase>("Personal Information");
+				Assert.False(Session.Type(personal, "PIDoD", 0, "tomorrow"));
+				Assert.True(Session.Type(personal, "PIDoD", 0, "3/15/2001"));
+
+				Session.Click(editor, "Save");
+				Customer.Customer back = Customer.Customer.Load(editor.Guid);
+				Assert.Equal(652.50m, back.W2Tbl.DataTable.Rows[0]["W2Box06"]);
+				Assert.Equal(new DateTime(2001, 3, 15), back.TaxPayer.PIDoD);
+				Assert.Empty(session.Dialogs);
+			}
+		}
+
+		[Fact]
 		public void TaxPlanComputesAndTheOtherTablesOpenInTheirTabs()
 		{
 			using (Session session = new Session())

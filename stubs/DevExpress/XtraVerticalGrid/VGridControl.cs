@@ -742,7 +742,31 @@ namespace DevExpress.XtraVerticalGrid
 			}
 		}
 
-		// Commits the open editor: mask, then ValidatingEditor, then the write and CellValueChanged.
+		// Text typed into a cell bound to a number, date or flag becomes that type, as the editor's value; empty text is
+		// null. Returns the error for text that does not convert.
+		string Typed(BaseRow row, ref object value)
+		{
+			DataColumn column = Column(row);
+			string text = value as string;
+			if (column == null || text == null || column.DataType == typeof(string) || column.DataType == typeof(object))
+				return null;
+			if (text.Trim().Length == 0)
+			{
+				value = null;
+				return null;
+			}
+			try
+			{
+				value = Convert.ChangeType(text, column.DataType, CultureInfo.CurrentCulture);
+				return null;
+			}
+			catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+			{
+				return "\"" + text + "\" is not a valid " + (column.DataType == typeof(DateTime) ? "date" : column.DataType == typeof(bool) ? "yes or no" : "number");
+			}
+		}
+
+		// Commits the open editor: mask, the column's type, then ValidatingEditor, then the write and CellValueChanged.
 		bool Post()
 		{
 			if (_host == null || !_dirty)
@@ -750,7 +774,7 @@ namespace DevExpress.XtraVerticalGrid
 			object value = EditorValue();
 			BaseRow row = _edRow;
 			int record = _edRecord;
-			string error = MaskError(_item, value);
+			string error = MaskError(_item, value) ?? Typed(row, ref value);
 			if (error == null)
 			{
 				BaseContainerValidateEditorEventArgs e = new BaseContainerValidateEditorEventArgs(value);

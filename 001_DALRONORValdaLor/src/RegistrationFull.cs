@@ -302,7 +302,7 @@ namespace DALRONOR.ValdaLor {
                     okay &= ValidateField(r.ContactName != null, fldCompanyName);
                     okay &= ValidateField(r.EmailAddress != null, fldCompanyName);
                     okay &= ValidateField(r.PhoneNumber != null, fldCompanyName);
-                    okay &= ValidateField(r.Password.Length > 6, fldCompanyName);
+                    okay &= ValidateField(r.Password.Length >= 8, fldCompanyName);
                     okay &= ValidateField(r.ZipCode != null, fldCompanyName);
                     okay &= ValidateField(r.State != null, fldCompanyName);
                     okay &= ValidateField(r.City != null, fldCompanyName);

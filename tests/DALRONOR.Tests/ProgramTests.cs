@@ -192,7 +192,7 @@ namespace DALRONOR.Tests
 					Assert.Same(full, pages.Controls[0]);
 					VGridControl grid = Field<VGridControl>(full, "vGridControl1");
 					string[,] values = { { "CompanyName", "Acme Tax" }, { "ContactName", "Ann Lee" }, { "EmailAddress", "ann@acme.test" },
-						{ "PhoneNumber", "(555) 123-4567" }, { "Password", "secret" }, { "ZipCode", "85004" }, { "Street", "1 Main St" }, { "Password", "secret7" } };
+						{ "PhoneNumber", "(555) 123-4567" }, { "Password", "secret" }, { "ZipCode", "85004" }, { "Street", "1 Main St" }, { "Password", "secret7" }, { "Password", "secret78" } };
 					for (int i = 0; i < values.GetLength(0); i++)
 					{
 						Assert.False(next.Enabled);

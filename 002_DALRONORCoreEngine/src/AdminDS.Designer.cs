@@ -201,122 +201,122 @@ namespace DALRONOR.Core.Engine {
 
                     str = "00000000";
                     str = CheckStatusFlag(r.Status07);
-                    r.EFileCoding2007 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2007 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2007 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2007 = Convert.ToInt16(str[5]);
-                    r.FormCoding2007 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2007 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2007 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2007 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2007 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2007 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2007 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2007 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-1
 
                     str = CheckStatusFlag(r.Status06);
-                    r.EFileCoding2006 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2006 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2006 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2006 = Convert.ToInt16(str[5]);
-                    r.FormCoding2006 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2006 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2006 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2006 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2006 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2006 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2006 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2006 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-2
 
                     str = CheckStatusFlag(r.Status05);
-                    r.EFileCoding2005 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2005 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2005 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2005 = Convert.ToInt16(str[5]);
-                    r.FormCoding2005 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2005 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2005 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2005 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2005 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2005 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2005 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2005 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-3
 
                     str = CheckStatusFlag(r.Status04);
-                    r.EFileCoding2004 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2004 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2004 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2004 = Convert.ToInt16(str[5]);
-                    r.FormCoding2004 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2004 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2004 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2004 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2004 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2004 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2004 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2004 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-4
 
                     str = CheckStatusFlag(r.Status03);
-                    r.EFileCoding2003 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2003 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2003 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2003 = Convert.ToInt16(str[5]);
-                    r.FormCoding2003 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2003 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2003 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2003 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2003 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2003 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2003 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2003 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-5
 
                     str = CheckStatusFlag(r.Status02);
-                    r.EFileCoding2002 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2002 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2002 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2002 = Convert.ToInt16(str[5]);
-                    r.FormCoding2002 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2002 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2002 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2002 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2002 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2002 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2002 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2002 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-6
 
                     str = CheckStatusFlag(r.Status01);
-                    r.EFileCoding2001 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2001 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2001 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2001 = Convert.ToInt16(str[5]);
-                    r.FormCoding2001 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2001 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2001 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2001 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2001 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2001 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2001 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2001 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-7
 
                     str = CheckStatusFlag(r.Status00);
-                    r.EFileCoding2000 = Convert.ToInt16(str[2]);
-                    r.EFileMapping2000 = Convert.ToInt16(str[3]);
-                    r.PDFCoding2000 = Convert.ToInt16(str[4]);
-                    r.PDFMapping2000 = Convert.ToInt16(str[5]);
-                    r.FormCoding2000 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping2000 = Convert.ToInt16(str[7]);
+                    r.EFileCoding2000 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping2000 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding2000 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping2000 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding2000 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping2000 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-8
 
                     str = CheckStatusFlag(r.Status99);
-                    r.EFileCoding1999 = Convert.ToInt16(str[2]);
-                    r.EFileMapping1999 = Convert.ToInt16(str[3]);
-                    r.PDFCoding1999 = Convert.ToInt16(str[4]);
-                    r.PDFMapping1999 = Convert.ToInt16(str[5]);
-                    r.FormCoding1999 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping1999 = Convert.ToInt16(str[7]);
+                    r.EFileCoding1999 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping1999 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding1999 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping1999 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding1999 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping1999 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-9
 
                     str = CheckStatusFlag(r.Status98);
-                    r.EFileCoding1998 = Convert.ToInt16(str[2]);
-                    r.EFileMapping1998 = Convert.ToInt16(str[3]);
-                    r.PDFCoding1998 = Convert.ToInt16(str[4]);
-                    r.PDFMapping1998 = Convert.ToInt16(str[5]);
-                    r.FormCoding1998 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping1998 = Convert.ToInt16(str[7]);
+                    r.EFileCoding1998 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping1998 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding1998 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping1998 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding1998 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping1998 = Convert.ToInt16(str[7].ToString());
 
 
                     //  Read Status Flags for CY-10
 
                     str = CheckStatusFlag(r.Status97);
-                    r.EFileCoding1997 = Convert.ToInt16(str[2]);
-                    r.EFileMapping1997 = Convert.ToInt16(str[3]);
-                    r.PDFCoding1997 = Convert.ToInt16(str[4]);
-                    r.PDFMapping1997 = Convert.ToInt16(str[5]);
-                    r.FormCoding1997 = Convert.ToInt16(str[6]);
-                    r.YearlyMapping1997 = Convert.ToInt16(str[7]);
+                    r.EFileCoding1997 = Convert.ToInt16(str[2].ToString());
+                    r.EFileMapping1997 = Convert.ToInt16(str[3].ToString());
+                    r.PDFCoding1997 = Convert.ToInt16(str[4].ToString());
+                    r.PDFMapping1997 = Convert.ToInt16(str[5].ToString());
+                    r.FormCoding1997 = Convert.ToInt16(str[6].ToString());
+                    r.YearlyMapping1997 = Convert.ToInt16(str[7].ToString());
                 }
             }
 

@@ -101,9 +101,8 @@ namespace DALRONOR.Core.Engine
             SqlCommand cmd = new SqlCommand("ELLEVIK_Admin_FormLock", Connection);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.Add("@FormId", SqlDbType.Int).Value = formId;
-            // The user is sent as Int here, while the insert and update calls send UserVN as
-            // BigInt.
-            cmd.Parameters.Add("@UserVN", SqlDbType.Int).Value = vn;
+            // The user is sent as BigInt here, as the insert and update calls send UserVN.
+            cmd.Parameters.Add("@UserVN", SqlDbType.BigInt).Value = vn;
             cmd.ExecuteNonQuery();
         }
 
@@ -112,7 +111,7 @@ namespace DALRONOR.Core.Engine
             SqlCommand cmd = new SqlCommand("ELLEVIK_Admin_FormUnlock", Connection);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.Add("@FormId", SqlDbType.Int).Value = formId;
-            cmd.Parameters.Add("@UserVN", SqlDbType.Int).Value = vn;
+            cmd.Parameters.Add("@UserVN", SqlDbType.BigInt).Value = vn;
             cmd.ExecuteNonQuery();
         }
 
@@ -124,7 +123,7 @@ namespace DALRONOR.Core.Engine
         {
             SqlCommand cmd = new SqlCommand("ELLEVIK_Admin_FormUnlockAll", Connection);
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@UserVN", SqlDbType.Int).Value = vn;
+            cmd.Parameters.Add("@UserVN", SqlDbType.BigInt).Value = vn;
             cmd.ExecuteNonQuery();
         }
 

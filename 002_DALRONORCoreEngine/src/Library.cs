@@ -284,7 +284,7 @@ namespace DALRONOR.Core.Engine
 
 					if(data.Constructor.DeclaringType.Name == "GuidAttribute")
 					{
-						LibraryKey = data.ConstructorArguments[0].ToString();
+						LibraryKey = data.ConstructorArguments[0].Value.ToString();
 					}
 				}
 

@@ -218,7 +218,7 @@ namespace DALRONOR.Core.Engine
                     }
                     if (ca.Constructor.DeclaringType.Name == "GuidAttribute")
                     {
-                        this.LibraryKey = ca.ConstructorArguments[0].ToString();
+                        this.LibraryKey = ca.ConstructorArguments[0].Value.ToString();
                     }
                 }
 

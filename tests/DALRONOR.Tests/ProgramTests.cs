@@ -240,7 +240,7 @@ namespace DALRONOR.Tests
 			AuthenticationDS.ELLEVIK_Auth_LibraryRow row = login.ELLEVIK_Auth_Library.NewELLEVIK_Auth_LibraryRow();
 			row.LibraryName = "Office Administration";
 			row.LibraryFileName = Path.GetFileName(office.Location);
-			row.LibraryKey = CustomAttributeData.GetCustomAttributes(office).Single(d => d.Constructor.DeclaringType == typeof(GuidAttribute)).ConstructorArguments[0].ToString();
+			row.LibraryKey = CustomAttributeData.GetCustomAttributes(office).Single(d => d.Constructor.DeclaringType == typeof(GuidAttribute)).ConstructorArguments[0].Value.ToString();
 			Version version = office.GetName().Version;
 			row.VersionMajor = version.Major; row.VersionMinor = version.Minor; row.BuildNumber = version.Build; row.Revision = version.Revision;
 			row.Status = "Subscribed";

@@ -118,7 +118,7 @@ namespace DALRONOR.Core.Engine
 		/// </summary>
 		public void DisposeAssemblies()
 		{
-			foreach (string key in _assemblies.Keys)
+			foreach (string key in new List<string>(_assemblies.Keys))
 			{
 				_assemblies[key] = null;
 			}

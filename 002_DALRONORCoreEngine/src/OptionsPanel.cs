@@ -98,6 +98,11 @@ namespace DALRONOR.Core.Engine
                         // Only the file name is stored; it is resolved against DataFolder, as the
                         // validation below does.
                         OptionsManager.DatabaseFileName = fileInfo.Name;
+
+                        // Setting the editor text as well keeps the open editor from posting its
+                        // old value back over the row.
+                        DevExpress.XtraEditors.ButtonEdit editor = sender as DevExpress.XtraEditors.ButtonEdit;
+                        editor.Text = fileInfo.Name;
                     }
                     break;
                 

@@ -145,14 +145,19 @@ namespace DALRONOR.Core.Engine
 		/// </summary>
 		void HandleTabManager_CloseButtonClick(object sender, EventArgs e)
 		{
-			if(TabManager.SelectedTabPage == tpgeHome)
+			DevExpress.XtraTab.XtraTabPage page = TabManager.SelectedTabPage;
+			DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs args = e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs;
+			if(args != null && args.Page is DevExpress.XtraTab.XtraTabPage)
+				page = (DevExpress.XtraTab.XtraTabPage) args.Page;
+			if(page == null || page == tpgeHome || page.ShowCloseButton == DevExpress.Utils.DefaultBoolean.False)
 				return;
-			if(TabManager.SelectedTabPage.Tag == null)
+			if(page.Tag == null)
 			{
-				TabManager.TabPages.Remove(TabManager.SelectedTabPage);
+				TabManager.TabPages.Remove(page);
+				return;
 			}
 
-			Guid guid = new Guid(TabManager.SelectedTabPage.Tag.ToString());
+			Guid guid = new Guid(page.Tag.ToString());
 			PanelManager.Instance.Release(guid);
 		}	
 		#endregion

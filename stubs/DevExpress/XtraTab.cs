@@ -115,7 +115,7 @@ namespace DevExpress.XtraTab
 			_close.Click += delegate
 			{
 				if(CloseButtonClick != null)
-					CloseButtonClick(this, EventArgs.Empty);
+					CloseButtonClick(this, new ViewInfo.ClosePageButtonEventArgs(_selected));
 			};
 			Controls.Add(_close);
 			Controls.Add(_tabs);
@@ -198,5 +198,18 @@ namespace DevExpress.XtraTab
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
+	}
+}
+
+namespace DevExpress.XtraTab.ViewInfo
+{
+	/// <summary>Names the page whose close button was clicked.</summary>
+	public class ClosePageButtonEventArgs : EventArgs
+	{
+		private XtraTabPage _page;
+
+		public ClosePageButtonEventArgs(XtraTabPage page) { _page = page; }
+
+		public XtraTabPage Page { get { return _page; } }
 	}
 }

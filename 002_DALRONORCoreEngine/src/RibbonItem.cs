@@ -43,8 +43,7 @@ namespace DALRONOR.Core.Engine
                     b = true;
                 else
                 {
-                    // The result goes to the _methodName field, not the MethodName auto-property,
-                    // so MethodName does not see it.
+                    // The result goes to the _methodName field, which MethodName exposes.
                     if (b)
                         _methodName += c.ToString().ToUpper();
                     else
@@ -103,7 +102,17 @@ namespace DALRONOR.Core.Engine
             }
         }
         
-        public string MethodName { get; set; }
+        public string MethodName
+        {
+            get
+            {
+                return _methodName;
+            }
+            set
+            {
+                _methodName = value;
+            }
+        }
 
         public int Index
         {

@@ -27,6 +27,7 @@ namespace DALRONOR.Core.Engine
 				else
 				{
 					sb.Append(c.ToString().ToUpper());
+					lastUpper = false;
 					upper = false;
 				}
 			}

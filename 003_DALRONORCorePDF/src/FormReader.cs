@@ -30,7 +30,7 @@ namespace DALRONOR.Core.PDF
             // The target path mirrors the source path only when fileFullName contains the
             // SourceFolder text.
             string fileName = fileFullName.Replace(SourceFolder,TargetFolder);
-            FileInfo file = new FileInfo(fileName );
+            FileInfo file = new FileInfo(Path.Combine(TargetFolder, fileName));
             // Creates any missing target directories before saving.
             if (!file.Directory.Exists) file.Directory.Create();
             pdfDocument.Save(Path.Combine(TargetFolder, fileName));

@@ -1000,11 +1000,12 @@ namespace DALRONOR.Customer
         public static Customer Create()
         {
             _it = new Customer();
-            // The guid setter already builds a DBSet that has the DataSaved handler. The next line
-            // replaces it with a DBSet that is not subscribed. No file is written until Save.
+            // The guid setter already builds a DBSet that has the DataSaved handler. The next lines
+            // replace it with a new DBSet and subscribe DataSaved on it. No file is written until Save.
             _it.CustomerGuid = Guid.NewGuid();
 
             _it.CustomerDBData = new DBSet(_it.CustomerFileFullName);
+            _it.CustomerDBData.DataSaved += new EventHandler(_it.HandleCustomerEditor_DataSaved);
             return _it;
         }
         
@@ -1277,7 +1278,7 @@ namespace DALRONOR.Customer
             {
                 this.Inform("Dependents' Additional Personal Information");
                 OnDep_AddlInfo_Changed();
-                Dirty_PI_AddlInfo = false;
+                Dirty_Dep_AddlInfo = false;
             }
             if (Dirty_Dep_ITINNeed)
             {
@@ -1685,8 +1686,8 @@ namespace DALRONOR.Customer
         }
 
         /// <summary>
-        /// Only DBSets created by the CustomerGuid setter are subscribed, so this runs only for
-        /// saves made through one of those.
+        /// Only DBSets created by the CustomerGuid setter or by Create are subscribed, so this runs
+        /// only for saves made through one of those.
         /// </summary>
         private void HandleCustomerEditor_DataSaved(object sender, EventArgs e)
         {

@@ -557,9 +557,9 @@ namespace DALRONOR.Customer.Personal
                         e.Row[DepProof2007] = e.Row[DepProof];
                         break;
 
-                    // After the copy-down, only the current year's EIC is rechecked. The earlier
-                    // years are not recomputed here, because the nested change events for the
-                    // copied columns are swallowed by the re-entry guard.
+                    // After the copy-down, EIC is rechecked for the current year and each earlier
+                    // year here, because the nested change events for the copied columns are
+                    // swallowed by the re-entry guard.
                     case DepStudent:
                         e.Row[DepStudent2004] = e.Row[DepStudent];
                         e.Row[DepStudent2005] = e.Row[DepStudent];
@@ -567,6 +567,10 @@ namespace DALRONOR.Customer.Personal
                         e.Row[DepStudent2007] = e.Row[DepStudent];
 
                         dependentRow.QualifiesForEIC(DateTime.Today.Year);
+                        dependentRow.QualifiesForEIC(2007);
+                        dependentRow.QualifiesForEIC(2006);
+                        dependentRow.QualifiesForEIC(2005);
+                        dependentRow.QualifiesForEIC(2004);
                         break;
 
                     case DepStudent2007:

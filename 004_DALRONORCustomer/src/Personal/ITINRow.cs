@@ -2050,11 +2050,14 @@ namespace DALRONOR.Customer.Personal
         /// <summary>
         /// Slot 1 takes the first document, or refreshes itself if it already holds this code.
         /// Every later document overwrites slot 2, so with three checked documents the last one
-        /// filled wins. A passport never goes into slot 2: when slot 1 holds something else, the
-        /// passport is not recorded in either slot.
+        /// filled wins. Slot 1 is first cleared if its document is no longer checked. A passport
+        /// never goes into slot 2: when slot 1 holds another checked document, the passport is
+        /// not recorded in either slot.
         /// </summary>
         private void FillDocumentInfo(string fieldName)
         {
+            if (!this.Row.IsNull("ITINDoc1Code") && (this.Row.IsNull(this.ITINDoc1Code) || !(bool)this.Row[this.ITINDoc1Code]))
+                ResetDocumentsData(this.ITINDoc1Code);
             if (this.Row.IsNull("ITINDoc1Code") || this.ITINDoc1Code == fieldName)
             {
                 this.ITINDoc1Code = fieldName;

@@ -133,6 +133,8 @@ namespace DALRONOR.Tests
 			customer.TaxPayer.PISSN = "111-22-3333";
 			DataRow w2 = customer.W2Tbl.DataTable.Rows[0];
 			w2["W2Box01"] = 30000m;
+			w2["W2Box04"] = 1860m;
+			w2["W2Box06"] = 435m;
 			w2["W2Box15"] = "CA";
 			w2["W2Box17"] = 900m;
 			customer.SwitchboardTbl.SwitchboardRow(2007).SwUse = true;
@@ -148,6 +150,7 @@ namespace DALRONOR.Tests
 			Assert.Equal("REFUND", summary.SumRefOweQuest);
 			Assert.Equal(500m, summary.SumRefOweAmt);
 			Assert.Equal(30000m, summary.SumW2FedWages);
+			Assert.Equal(new[] { 1860m, 435m }, new[] { summary.SumW2FedFICA, summary.SumW2FedMedicare });
 			Assert.Equal("CA", summary.SumW2St1State);
 			Assert.Equal(900m, summary.SumW2St1Withheld);
 

@@ -90,8 +90,8 @@ namespace DALRONOR.Customer.Personal
             // column names.
             SumW2FedWages=Customer.GetYearlyW2Total(yr,"W2Box01");
             SumW2FedWithheld=Customer.GetYearlyW2Total(yr,"W2Box02");
-            SumW2FedMedicare=Customer.GetYearlyW2Total(yr,"W2Box04");
-            SumW2FedFICA=Customer.GetYearlyW2Total(yr,"W2Box06");
+            SumW2FedMedicare=Customer.GetYearlyW2Total(yr,"W2Box06");
+            SumW2FedFICA=Customer.GetYearlyW2Total(yr,"W2Box04");
         }
 
         /// <summary>

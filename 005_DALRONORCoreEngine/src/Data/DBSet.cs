@@ -41,8 +41,9 @@ namespace DALRONOR.Core.Data {
         
         public virtual void Load() {
             this._ds = new System.Data.DataSet();
-            // FileInfo caches Exists from when it was first read, so a file created elsewhere
-            // afterwards may not be seen.
+            // FileInfo caches Exists from when it was first read, so refresh it to see a file
+            // created afterwards.
+            this._fileInfo.Refresh();
             if (this._fileInfo.Exists) {
                 this._ds.ReadXml(this.FileFullName, System.Data.XmlReadMode.Auto);
             }

@@ -44,6 +44,7 @@ namespace DALRONOR.Core.Data
 		{
 			// A missing file is created at once by saving the empty DataSet with its schema.
 			_ds = new DataSet();
+			_fileInfo.Refresh();
 			if (_fileInfo.Exists)
 				_ds.ReadXml(FileFullName);
 			else

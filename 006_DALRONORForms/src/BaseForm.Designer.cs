@@ -932,7 +932,7 @@ namespace DALRONOR.Forms
 			// repTextOnly
 			// 
 			this.repTextOnly.AutoHeight = false;
-			this.repTextOnly.Mask.EditMask = "[a-zA-Z.- ]*";
+			this.repTextOnly.Mask.EditMask = "[a-zA-Z. -]*";
 			this.repTextOnly.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
 			this.repTextOnly.Name = "repTextOnly";
 			// 

@@ -174,7 +174,7 @@ namespace DALRONOR.Forms
             // 
             // repTextOnly
             // 
-            this.repTextOnly.Mask.EditMask = "[a-zA-Z.- ]*";
+            this.repTextOnly.Mask.EditMask = "[a-zA-Z. -]*";
             this.repTextOnly.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             // 
             // repReadOnlyDecimal

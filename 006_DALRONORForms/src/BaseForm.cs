@@ -54,6 +54,7 @@ namespace DALRONOR.Forms
 
 		// ===== Internal members and Properties
 		bool _loaded = false;
+		bool _headerField1Set = false;
 		public override RibbonControl Ribbon
 		{
 			get { return ribbonControl1; }
@@ -283,7 +284,7 @@ namespace DALRONOR.Forms
 			vgridForm.DataSource = _formData.DataTable;
 			// The header grid is bound only when SetHeader gave a first field name. SetHeader must
 			// run before Populate for the header to show data.
-			if (editorRow1.Tag != null)
+			if (editorRow1.Tag != null || _headerField1Set)
 				vgridHeader.DataSource = _formData.DataTable;
 		}
 		public void SetHeader(string fieldName1, string fieldName2)
@@ -302,8 +303,9 @@ namespace DALRONOR.Forms
 			}
 			if (fieldName1 == null)
 			{
-				// A null Tag also stops Populate from binding the header grid.
+				// A null Tag and a cleared flag also stop Populate from binding the header grid.
 				editorRow1.Tag = null;
+				_headerField1Set = false;
 				vgridHeader.Visible = false;
 			}
 			else
@@ -311,6 +313,7 @@ namespace DALRONOR.Forms
 				editorRow1.Properties.FieldName = fieldName1;
 				editorRow1.Properties.Caption = fieldName1;
 				editorRow1.Tag = fieldName1;
+				_headerField1Set = true;
 				vgridHeader.Visible = true;
 			}
 		}
@@ -404,7 +407,7 @@ namespace DALRONOR.Forms
 		}
 		private void HandleVgridForm_DataSourceChanged(object sender, EventArgs e)
 		{
-			vgridHeader.DataSource = vgridForm.RowHeaderWidth;
+			vgridHeader.RowHeaderWidth = vgridForm.RowHeaderWidth;
 		}
 		private void HandleVgridForm_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
 		{

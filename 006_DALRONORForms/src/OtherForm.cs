@@ -254,9 +254,16 @@ namespace DALRONOR.Forms
             VGridLocalizer.Active = new Localizer();
             try
             {
-                // If the language file is missing or unreadable, the exception skips Populate as
-                // well and is swallowed. _languageData then stays null, which Localize reports.
+                // If the language file is missing or unreadable, the error is shown and Populate
+                // still runs. _languageData then stays null, which Localize reports.
                 PullLanguageData();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Language data could not be loaded: " + ex.Message);
+            }
+            try
+            {
                 Populate();
             }
             catch

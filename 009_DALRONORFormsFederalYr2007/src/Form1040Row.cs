@@ -116,6 +116,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
                     string[] ssn = new string[3];
                     if (dep.DepSSN != null)
                         ssn = dep.DepSSN.Split('-');
+                    if (ssn.Length < 3)
+                        Array.Resize(ref ssn, 3);
                     // The fixed-width padding keeps the dependent columns aligned in the
                     // multi-line text.
                     sbDeps.AppendFormat("{0,-27} | {1,-3} | {2,-2} | {3,-4} | {4,-10} | {5}",
@@ -155,6 +157,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 // Schedule SE attached.
                 if(_scheduleSE != null && _scheduleC != null && _scheduleC.SCBox31 > 0)
                     F1040Box27 = _scheduleSE.SSEBox6;
+                else
+                    F1040Box27 = 0;
                 
                 F1040Box36 = F1040Box23 + F1040Box24 +
                             F1040Box25 + F1040Box26 + F1040Box27 + F1040Box28 +
@@ -236,6 +240,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
                 if (_scheduleSE != null && _scheduleC != null && _scheduleC.SCBox31 > 0)
                     F1040Box58 = _scheduleSE.SSEBox5;
+                else
+                    F1040Box58 = 0;
                 F1040Box63 = Math.Max(0, F1040Box57 + F1040Box58 + F1040Box59 +
                             F1040Box60 + F1040Box61 + F1040Box62);
 

@@ -195,7 +195,8 @@ namespace DALRONOR.Tests
 			Assert.Equal(new[] { 2000m, 39400m, 27650m, 4147.5m }, new[] { Line("Form8812", "F8812Box01"), Line("Form8812", "F8812Box04a"), Line("Form8812", "F8812Box05"), Line("Form8812", "F8812Box06") });
 			Assert.True(Attached("ScheduleSE") && Attached("Form8812"));
 
-			// No business profit drops Schedule SE; a tax above the child tax credit drops Form 8812.
+			// No business profit drops Schedule SE and its amounts on lines 27 and 58; a tax above the
+			// child tax credit drops Form 8812.
 			_customer.W2Tbl.DataTable.Rows[0]["W2Box01"] = 90000m;
 			Assert.Empty(Dialogs.CloseEach(() =>
 			{
@@ -203,6 +204,7 @@ namespace DALRONOR.Tests
 				Session.Click(form1040, "Update");
 			}));
 			Assert.Equal(0m, Line("ScheduleC", "SCBox31"));
+			Assert.Equal(new[] { 0m, 0m }, new[] { Line("Form1040", "F1040Box27"), Line("Form1040", "F1040Box58") });
 			Assert.Equal(0m, Line("Form8812", "F8812Box13"));
 			Assert.False(Attached("ScheduleSE") || Attached("Form8812"));
 		}

@@ -289,10 +289,10 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
             }
         }
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e) {
-            // The cell value is unboxed straight to Int32, so a DBNull or a non-Int32 Year in a
-            // row throws while painting. Only rows for 2007 get the tint. An alpha of 25 out of
-            // 255 gives about 10% opacity, so the green only lightly shades the normal background.
-            if ((Int32)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007) {
+            // Only rows for 2007 get the tint; a form added without a year yet gets none. An alpha
+            // of 25 out of 255 gives about 10% opacity, so the green only lightly shades the normal
+            // background.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as Int32?) == 2007) {
                 e.Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);
             }
         }

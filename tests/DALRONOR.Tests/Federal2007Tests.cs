@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -223,6 +224,13 @@ namespace DALRONOR.Tests
 				Assert.Equal("40", grid.GetCellDisplayText(grid.GetRowByFieldName("F982Box02"), 0));
 				Assert.Equal("Current Year Only", Toggle(form));
 				Assert.Equal(new[] { 2007 }, Years(grid));
+
+				// A form added by hand has no year yet; the side-by-side view still draws it.
+				form = Open("Form2848");
+				grid = Grid(form);
+				Session.Click(form, "Add a form");
+				Assert.Equal("Multi Year", Toggle(form));
+				grid.DrawToBitmap(new Bitmap(grid.Width, grid.Height), grid.ClientRectangle);
 			}));
 		}
 

@@ -164,8 +164,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 this.SCBox48 = this.SCExpl1Amt + this.SCExpl2Amt + this.SCExpl3Amt + this.SCExpl4Amt + this.SCExpl5Amt + this.SCExpl6Amt + this.SCExpl7Amt + this.SCExpl8Amt + this.SCExpl9Amt;
                 // Box 4 takes the value of box 42, so box 42 must be computed first.
                 this.SCBox04 = this.SCBox42;
-                // Box 5 is clamped at zero like box 42. For example, 1,000 minus 1,200 gives 0.
-                this.SCBox05 = Math.Max(0.00M, this.SCBox03 - this.SCBox04);
+                // Box 5 is not clamped. For example, 1,000 minus 1,200 gives -200.
+                this.SCBox05 = this.SCBox03 - this.SCBox04;
                 this.SCBox07 = this.SCBox05 + this.SCBox06;
                 // The flag selects the multiplier for box 24b. For example, 100 gives 50 when the
                 // flag is set and 70 otherwise.

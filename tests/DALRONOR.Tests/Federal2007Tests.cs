@@ -204,7 +204,7 @@ namespace DALRONOR.Tests
 				Enter("ScheduleC", "SCBox02", 12000m);
 				Session.Click(form1040, "Update");
 			}));
-			Assert.Equal(0m, Line("ScheduleC", "SCBox31"));
+			Assert.Equal(-600m, Line("ScheduleC", "SCBox31"));
 			Assert.Equal(new[] { 0m, 0m }, new[] { Line("Form1040", "F1040Box27"), Line("Form1040", "F1040Box58") });
 			Assert.Equal(0m, Line("Form8812", "F8812Box13"));
 			Assert.False(Attached("ScheduleSE") || Attached("Form8812"));

@@ -177,7 +177,7 @@ namespace DALRONOR.Tests
 			Assert.Empty(Dialogs.CloseEach(() =>
 			{
 				Enter("ScheduleC", "SCBox01", 12000m, "SCBox02", 2000m, "SCBox35", 500m, "SCBox36", 300m, "SCBox41", 200m);
-				Enter("ScheduleF", "SFBox01", 5000m, "SFBox02", 3000m, "SFBox04", 1000m, "SFBox12", 500m);
+				Enter("ScheduleF", "SFBox01", 5000m, "SFBox02", 3000m, "SFBox04", 1000m, "SFBox05b", 0m, "SFBox06b", 0m, "SFBox12", 500m);
 				form1040 = Open("Form1040");
 				Open("ScheduleSE");
 				Session.Click(form1040, "Update");

@@ -185,7 +185,7 @@ namespace DALRONOR.Forms.Personal
                 // typed before the ZIP are replaced. They are written to the data row directly,
                 // not through the grid.
                 case "ITINUSAddrZip":
-                    string zipCode = e.Value.ToString();
+                    string zipCode = Convert.ToString(e.Value);
                     string cityName = string.Empty;
                     string stateName = string.Empty;
                     RepositoryDataHelper.DataManager.FindInfo(zipCode, out cityName, out stateName);

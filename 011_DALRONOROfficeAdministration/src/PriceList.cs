@@ -74,6 +74,8 @@ namespace DALRONOR.OfficeAdministration
 
         private void cmdSave_ItemClick(object sender, ItemClickEventArgs e)
         {
+            gridView1.PostEditor();
+            gridView1.UpdateCurrentRow();
             DALRONOR.OfficeAdministration.OfficeManager.Instance.Save();
         }
 

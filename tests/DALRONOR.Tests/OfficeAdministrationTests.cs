@@ -246,11 +246,15 @@ namespace DALRONOR.Tests
 			Assert.True(item.UpdatedOn >= item.CreatedOn);
 			Assert.Equal(15m, OfficeManager.Instance.OfficeInfoDS.Inventory_Ver.Rows[0]["UnitPrice"]);
 
+			// A price typed in the second row is saved without leaving the row first.
+			grid.CurrentCell.Value = 17m;
 			Click(_window, "Save");
 			typeof(OfficeManager).GetField("_it", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 			OfficeInfoDS reloaded = OfficeManager.Instance.OfficeInfoDS;
 			Assert.Equal(2, reloaded.Inventory.Rows.Count);
 			Assert.Equal(15m, ((OfficeInfoDS.InventoryRow)reloaded.Inventory.Rows[0]).UnitPrice);
+			Assert.Equal(17m, ((OfficeInfoDS.InventoryRow)reloaded.Inventory.Rows[1]).UnitPrice);
+			Assert.Equal(Authentication.VolumeNumber, ((OfficeInfoDS.InventoryRow)reloaded.Inventory.Rows[1]).CreatedBy);
 			Assert.Single(reloaded.Inventory_Ver.Rows);
 		}
 

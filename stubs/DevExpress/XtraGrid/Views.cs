@@ -83,6 +83,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return row != null ? row.Row : null;
 		}
 
+		/// <summary>Writes the text of the open cell editor into its cell.</summary>
+		public bool PostEditor()
+		{
+			return GridControl._grid.EndEdit();
+		}
+
+		/// <summary>Writes the current row into its bound row as leaving it would.</summary>
+		public void UpdateCurrentRow()
+		{
+			OnRowLeave(FocusedRowHandle);
+		}
+
 		internal void OnSelectionChanged()
 		{
 			if(SelectionChanged != null)

@@ -489,10 +489,9 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
     private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
     {
-      // Only rows whose Year is 2007 are shaded. The cast requires Year to hold a boxed int, so a
-      // DBNull or other numeric type would throw while drawing. RecordIndex is used directly as a
-      // DataTable row index, so grid records must keep the table's row order.
-      if((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+      // Only rows whose Year is 2007 are shaded; a record without a year is not. RecordIndex is
+      // used directly as a DataTable row index, so grid records must keep the table's row order.
+      if((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
       {
         // An alpha of 25 out of 255 makes a faint tint, so the cell text stays readable.
         e.Appearance.BackColor = Color.FromArgb(25,19,143,52);

@@ -1326,11 +1326,10 @@ namespace DALRONOR.Forms.Federal.Yr2007
         /// </summary>
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
         {
-            // The value is unboxed straight to int, so the Year column must hold a boxed int; a
-            // DBNull or a value of any other type throws here. The record index is also used
-            // directly as a DataTable row index, so the grid's records must stay in the same order
-            // as the table's rows.
-            if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+            // A record without a year is not tinted. The record index is used directly as a
+            // DataTable row index, so the grid's records must stay in the same order as the
+            // table's rows.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
                 e.Appearance.BackColor = Color.FromArgb(25, 19, 143, 52);
         }
     }

@@ -539,7 +539,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
     private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e)
     {
-      if ((int) _formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+      if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
       {
         e.Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);
       }

@@ -136,9 +136,9 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
 		{
-			// Unboxing with (int) throws if the Year cell is DBNull or not an int, and
-			// e.RecordIndex is assumed to match the DataTable row order one to one.
-			if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+			// A record without a year is not tinted, and e.RecordIndex is assumed to match the
+			// DataTable row order one to one.
+			if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 			{
 				// Alpha 25 of 255 gives about a 10% green tint over the normal cell color, so
 				// other years' values stay readable.

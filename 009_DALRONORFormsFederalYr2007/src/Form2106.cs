@@ -422,9 +422,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e)
 		{
-			// Unboxing with (int) needs every record's Year cell to hold a boxed int. A DBNull or
-			// any other numeric type there throws InvalidCastException while the grid is painting.
-			if((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+			// A record whose Year cell is still empty is not tinted.
+			if((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 			{
 				// Alpha 25 of 255 makes a tint about 10% opaque, so the cell's normal background
 				// still shows through. Records for other years keep their default appearance.

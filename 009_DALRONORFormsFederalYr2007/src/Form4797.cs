@@ -585,9 +585,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 		#region Highlight Table Cells
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
 		{
-			// The unboxing cast needs the Year column to hold a boxed int; a DBNull or any other
-			// type in that cell throws InvalidCastException while painting.
-			if ((int)  _formData.DataTable.Rows[e.RecordIndex]["Year"]  == 2007)
+			// A record whose Year cell is still empty is not tinted.
+			if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?)  == 2007)
 			{
 				// Alpha 25 of 255 keeps the fill mostly transparent, so the cell's own colors
 				// still show through under a faint tint.

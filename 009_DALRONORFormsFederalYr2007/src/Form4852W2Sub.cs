@@ -347,9 +347,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
         #region Event Handlers
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
         {
-            // The unboxing cast requires the Year column to hold a boxed int for every record;
-            // DBNull or any other numeric type would throw here.
-            if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+            // A record whose Year is still empty is not tinted.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
             {
                 // Alpha 25 of 255 is roughly 10% opacity, so the tint only lightly shades the
                 // cell's normal background.

@@ -226,9 +226,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
  
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
 		{
-			// Unboxing to int throws when the Year cell holds DBNull or a non-int value, so every
-			// record drawn needs an int year.
-			if ((int) _formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+			// A record whose Year cell is still empty is not tinted.
+			if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 			{
 				// Alpha 25 of 255 keeps the tint faint over the normal cell colour.
 				e.Appearance.BackColor = Color.FromArgb(25, 19, 143, 52);

@@ -200,10 +200,9 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
             Form8821Table.Update(2007);
         }
         void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e) {
-            // Every drawn record must hold a boxed Int32 in its Year column, because the unboxing
-            // cast fails on null and on other numeric types. Only rows for 2007 get the tint, a
-            // green at alpha 25 of 255, so the colour underneath still shows through.
-            if ((Int32)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007) e.Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);
+            // Only rows for 2007 get the tint, a green at alpha 25 of 255, so the colour underneath
+            // still shows through; a record without a year gets none.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as Int32?) == 2007) e.Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);
         }
         protected override void CustomRecordCellEdit(DevExpress.XtraVerticalGrid.Events.GetCustomRowCellEditEventArgs e){
             base.CustomRecordCellEdit(e);

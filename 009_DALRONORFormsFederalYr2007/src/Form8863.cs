@@ -349,9 +349,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e)
 		{
 			// The record index is used directly as a row index into the table, so the grid's
-			// records must stay in the table's row order. The cast to int unboxes, so the Year
-			// cell must hold a boxed int; DBNull or another numeric type throws here.
-			if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+			// records must stay in the table's row order. A record without a year is not tinted.
+			if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 			{
 				// An alpha of 25 out of 255 is about 10% opacity, a faint green tint that leaves
 				// the cell text readable.

@@ -476,11 +476,9 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
 		}
 		#region Event Handlers
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e) {
-			// The Year cell is unboxed straight to int, so it must hold an Int32; a DBNull or any
-			// other numeric type there throws InvalidCastException while the grid paints. Rows for
-			// 2007 get a green tint at alpha 25 of 255, about 10% opacity, so the cell text stays
-			// readable.
-			if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+			// Rows for 2007 get a green tint at alpha 25 of 255, about 10% opacity, so the cell
+			// text stays readable; a record without a year gets none.
+			if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 				e.Appearance.BackColor = Color.FromArgb(25, 19, 143, 52);
 		}
 		#endregion

@@ -387,10 +387,9 @@ namespace DALRONOR.Forms.Federal.Yr2007
         
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
         {
-            // The Year column must hold a boxed int for every record, because this cast throws on
-            // DBNull or any other type. The grid record index is used directly as the DataTable
-            // row index, so both must stay in the same order.
-            if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+            // A record without a year is not tinted. The grid record index is used directly as the
+            // DataTable row index, so both must stay in the same order.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
             {
                 // FromArgb takes alpha first, so an alpha of 25 out of 255 lays a faint tint over
                 // the default cell background instead of replacing it.

@@ -377,9 +377,8 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
 		{
 			// Rows[e.RecordIndex] assumes grid records line up one to one with the DataTable rows.
-			// The Year column must hold a boxed int, since unboxing DBNull or any other numeric
-			// type throws InvalidCastException.
-			if(((int)((System.Data.DataTable)_formData.DataTable).Rows[e.RecordIndex]["Year"] == 2007))
+			// A record without a year is not tinted.
+			if(((((System.Data.DataTable)_formData.DataTable).Rows[e.RecordIndex]["Year"] as int?) == 2007))
 			{
 				// Alpha 25 of 255 is about 10% opacity, so the green is a light tint blended over
 				// the normal background rather than a solid fill.

@@ -413,9 +413,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 		#region Handlers
 		private void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
 		{
-			// The cast to int throws if the Year cell is DBNull or holds another type, so every
-			// bound record must carry an integer Year.
-			if ((int) _formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+			// A record whose Year cell is still empty is not tinted.
+			if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 			{
 				// Alpha 25 of 255 is about 10% opacity, so the green only tints the cell and the
 				// text stays readable.

@@ -238,9 +238,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 		private void HandleVgridForm_CustomDrawRowValueCell( object sender, 
 			CustomDrawRowValueCellEventArgs e )
 		{
-			// Year must hold a boxed int, because a DBNull or other type makes this cast throw
-			// during painting.
-			if ( (int) _formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007  )
+			// A record whose Year is still empty is not tinted.
+			if ( (_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007  )
 			{
 				// An alpha of 0x19 (25 of 255) gives a faint tint over the normal cell background.
 				e.Appearance.BackColor = Color.FromArgb( 0x19, 0x13, 0x8F, 0x34 );

@@ -74,9 +74,9 @@ namespace DALRONOR.Forms.Federal.Yr2007
         public C.ScheduleATable ScheduleATable { get { return this.FormData as C.ScheduleATable; } }
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e)
         {
-            // Throws if the Year cell is DBNull or not a boxed int, and RecordIndex must match the
-            // row order of the DataTable.
-            if ((int)this._formData.DataTable.Rows[e.RecordIndex]["Year"]==2007)
+            // A record without a year is not tinted, and RecordIndex must match the row order of the
+            // DataTable.
+            if ((this._formData.DataTable.Rows[e.RecordIndex]["Year"] as int?)==2007)
             {
                 // An alpha of 25 out of 255 leaves only a faint green over the normal background.
                 e.Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);

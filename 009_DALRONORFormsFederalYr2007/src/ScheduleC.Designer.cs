@@ -940,7 +940,7 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
     }
 
     private void HandleVgridForm_CustomDrawRowValueCell( object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e ) {
-      if ( ((Int32)_formData.DataTable.Rows[e.RecordIndex]["Year"]) == 2007 )
+      if ( (_formData.DataTable.Rows[e.RecordIndex]["Year"] as Int32?) == 2007 )
         e.Appearance.BackColor = Color.FromArgb( 25, 19, 143, 52 );
     }
 

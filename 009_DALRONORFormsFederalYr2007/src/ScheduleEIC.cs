@@ -181,9 +181,9 @@ namespace DALRONOR.Forms.Federal.Yr2007
         private EditorRow fldSEICBox6 = new EditorRow();
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e)
         {
-            // The cast unboxes, so the Year cell must hold a boxed int. e.RecordIndex indexes
-            // DataTable.Rows directly, so grid records must stay in table row order.
-            if ((int)_formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+            // A record without a year is not tinted. e.RecordIndex indexes DataTable.Rows
+            // directly, so grid records must stay in table row order.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
             {
                 // Alpha 25 of 255 is about 10% opacity, so this is a faint tint over the normal
                 // background and the value text stays readable.

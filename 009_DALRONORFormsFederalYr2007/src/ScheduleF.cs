@@ -1084,7 +1084,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
         private void HandleVgridForm_CustomDrawRowValueCell(object sender, DevExpress.XtraVerticalGrid.Events.CustomDrawRowValueCellEventArgs e)
         {
             // if the record belongs to this tax year
-            if ((int)this._formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+            if ((this._formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
             {
                 // set translucent background highlighting
                 (e as DevExpress.XtraVerticalGrid.Events.CustomDrawEventArgs).Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);

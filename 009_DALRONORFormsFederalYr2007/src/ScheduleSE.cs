@@ -195,9 +195,8 @@ namespace DALRONOR.Forms.Federal.Yr2007
 
         void HandleVgridForm_CustomDrawRowValueCell(object sender, CustomDrawRowValueCellEventArgs e)
         {
-            // The Year column must hold a boxed int for this cast; DBNull or another numeric type
-            // throws here.
-            if ((int) _formData.DataTable.Rows[e.RecordIndex]["Year"] == 2007)
+            // A record whose Year is still empty is not tinted.
+            if ((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
             {
                 // Alpha 25 of 255 makes this a tint of about 10% opacity over the cell's normal
                 // background, not a solid green.

@@ -872,7 +872,7 @@ namespace DALRONOR.Forms.Personal
 		/// </summary>
 		protected override void CustomRecordCellEdit(GetCustomRowCellEditEventArgs e)
 		{
-			// #265411 - Make sure we always have a row...
+			// Make sure we always have a row...
 			if ( _formData.DataTable.Rows.Count == 0 )
 				DependentsTable.AddNewRow ();
 

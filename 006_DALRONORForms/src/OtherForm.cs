@@ -243,8 +243,8 @@ namespace DALRONOR.Forms
         {
         }
 
-        // Handlewords
-        #region Handlewords
+        // Event Handlers
+        #region Event Handlers
 
         // form
         private void HandleForm_Load(object sender, EventArgs e)

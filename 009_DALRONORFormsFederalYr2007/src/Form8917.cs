@@ -378,7 +378,7 @@ namespace DALRONOR.Forms.Federal.Yr2007 {
 		{
 			// Rows[e.RecordIndex] assumes grid records line up one to one with the DataTable rows.
 			// A record without a year is not tinted.
-			if(((((System.Data.DataTable)_formData.DataTable).Rows[e.RecordIndex]["Year"] as int?) == 2007))
+			if((_formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
 			{
 				// Alpha 25 of 255 is about 10% opacity, so the green is a light tint blended over
 				// the normal background rather than a solid fill.

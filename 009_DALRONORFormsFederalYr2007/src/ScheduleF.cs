@@ -1087,7 +1087,7 @@ namespace DALRONOR.Forms.Federal.Yr2007
             if ((this._formData.DataTable.Rows[e.RecordIndex]["Year"] as int?) == 2007)
             {
                 // set translucent background highlighting
-                (e as DevExpress.XtraVerticalGrid.Events.CustomDrawEventArgs).Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);
+                e.Appearance.BackColor = System.Drawing.Color.FromArgb(25, 19, 143, 52);
             }
         }
         public override void Populate()

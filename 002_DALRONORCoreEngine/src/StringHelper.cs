@@ -12,22 +12,22 @@ namespace DALRONOR.Core.Engine
 		public static string ToConstantCasing(this string s)
 		{
 			StringBuilder sb = new StringBuilder();
-			bool lastUpper = true;
+			bool atStart = true;
 			bool upper = false;
 			foreach (Char c in s)
 			{
 				if (Char.IsUpper(c))
 				{
-					if (!lastUpper && !upper)
+					if (!atStart && !upper)
 						sb.Append("_");
 					sb.Append(c.ToString());
-					lastUpper = false;
+					atStart = false;
 					upper = true;
 				}
 				else
 				{
 					sb.Append(c.ToString().ToUpper());
-					lastUpper = false;
+					atStart = false;
 					upper = false;
 				}
 			}

@@ -54,7 +54,7 @@ namespace DALRONOR.Tests
 		internal static string UseOfficeFolders()
 		{
 			string company = OptionsTests.UseTestFolders(Bin);
-			File.Copy(Path.Combine(Bin, "../001_DALRONORValdaLor/src/LanguageData.xml"), Path.Combine(OptionsManager.LookupFolder, "LanguageData.xml"));
+			File.Copy(Path.Combine(Bin, "../DALRONOR.ValdaLor/src/LanguageData.xml"), Path.Combine(OptionsManager.LookupFolder, "LanguageData.xml"));
 			LanguageHelper.LanguageManager.RefreshLanguageData();
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 			typeof(OfficeManager).GetField("_it", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);

@@ -489,12 +489,12 @@ namespace DALRONOR.Core.Engine
         }
 
         /// <summary>
-        /// This method calls the same insert procedure with the same parameters as
+        /// Updates the library identified by row["LibraryName"], with the same parameters as
         /// Insert_Auth_Library.
         /// </summary>
         static public void Update_Auth_Library(DataRow row, Int64 vn)
         {
-            SqlCommand cmd = new SqlCommand("ELLEVIK_Auth_LibraryInsert", Connection);
+            SqlCommand cmd = new SqlCommand("ELLEVIK_Auth_LibraryUpdate", Connection);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.Add("@LibraryName", SqlDbType.NVarChar).Value = row["LibraryName"];
             cmd.Parameters.Add("@LibraryFileName", SqlDbType.NVarChar).Value = row["LibraryFileName"];

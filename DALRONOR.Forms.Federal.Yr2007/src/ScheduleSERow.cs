@@ -65,13 +65,15 @@ namespace DALRONOR.Forms.Federal.Yr2007
                 SSEBox2 = _scheduleC == null ? 0 : _scheduleC.SCBox31;
 				SSEBox3=SSEBox1+SSEBox2;
 				SSEBox4=SSEBox3;
-				// Only a positive total is scaled. A zero or a loss passes through unchanged, so a
-				// loss gives negative values in Box 5 and Box 6. Example: 10000 becomes 9235.
+				// Only a positive total is scaled. A zero or a loss passes through unchanged.
+				// Example: 10000 becomes 9235.
 				if(SSEBox3 > 0) SSEBox4 = SSEBox3*(decimal)(.9235);
-				// Below the threshold the full rate applies: 9235 gives a tax of 1412.955. At or
-				// above it, a fixed amount is added to the lower rate: 100000 gives 2900 + 12090 =
-				// 14990.
-				if(SSEBox4<97500)
+				// A zero or a loss owes no tax. Below the threshold the full rate applies: 9235
+				// gives a tax of 1412.955. At or above it, a fixed amount is added to the lower
+				// rate: 100000 gives 2900 + 12090 = 14990.
+				if(SSEBox4<=0)
+					SSEBox5=0;
+				else if(SSEBox4<97500)
 					SSEBox5=(decimal)(.153)*SSEBox4;
 				else
 					SSEBox5=(decimal)(.029)*SSEBox4+(decimal)12090;

@@ -960,7 +960,7 @@ namespace DALRONOR.Forms
 			// repBankAccountNumber
 			// 
 			this.repBankAccountNumber.AutoHeight = false;
-			this.repBankAccountNumber.Mask.EditMask = "[0-9]{5}-[0-9]{5}";
+			this.repBankAccountNumber.Mask.EditMask = "[0-9]{1,17}";
 			this.repBankAccountNumber.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
 			this.repBankAccountNumber.Mask.UseMaskAsDisplayFormat = true;
 			this.repBankAccountNumber.Name = "repBankAccountNumber";

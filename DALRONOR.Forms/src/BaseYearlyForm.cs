@@ -184,7 +184,7 @@ namespace DALRONOR.Forms
             // 
             // repBankAccountNumber
             // 
-            this.repBankAccountNumber.Mask.EditMask = "[0-9]{5}-[0-9]{5}";
+            this.repBankAccountNumber.Mask.EditMask = "[0-9]{1,17}";
             this.repBankAccountNumber.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repBankAccountNumber.Mask.UseMaskAsDisplayFormat = true;
             // 

@@ -208,6 +208,17 @@ namespace DALRONOR.Tests
 			Assert.Equal(new[] { 0m, 0m }, new[] { Line("Form1040", "F1040Box27"), Line("Form1040", "F1040Box58") });
 			Assert.Equal(0m, Line("Form8812", "F8812Box13"));
 			Assert.False(Attached("ScheduleSE") || Attached("Form8812"));
+
+			// A farm loss above the business profit owes no self-employment tax.
+			Assert.Empty(Dialogs.CloseEach(() =>
+			{
+				Enter("ScheduleC", "SCBox02", 2000m);
+				Enter("ScheduleF", "SFBox12", 15000m);
+				Open("ScheduleSE");
+				Session.Click(form1040, "Update");
+			}));
+			Assert.Equal(new[] { -2600m, 0m, 0m, 0m, 0m }, new[] { Line("ScheduleSE", "SSEBox3"), Line("ScheduleSE", "SSEBox5"), Line("ScheduleSE", "SSEBox6"),
+				Line("Form1040", "F1040Box27"), Line("Form1040", "F1040Box58") });
 		}
 
 		[Fact]

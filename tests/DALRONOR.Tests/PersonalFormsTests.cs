@@ -24,6 +24,7 @@ namespace DALRONOR.Tests
 				Assert.Equal("1 Main St", Session.Cell(screen, "PIAddrStreet", 1));
 				Assert.Equal("Sacramento", Session.Cell(screen, "PIAddrCity", 1));
 				Assert.Equal("CA", Session.Cell(screen, "PIAddrState", 0));
+				Assert.True(Session.Type(screen, "PIBankAccount", 0, "123456789"));
 
 				Assert.False(Session.Type(screen, "PIDoD", 0, DateTime.Today.AddDays(1)));
 				Assert.True(Session.Type(screen, "PIDoD", 0, null));

@@ -1486,8 +1486,8 @@ namespace DALRONOR
 					}
 					set
 					{
-						// Assigning a null DateTime? hands null straight to the row.
-						Row["FilingDate"] = value;
+						// A null DateTime? is stored as DBNull.
+						Row["FilingDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
 					}
 				}
 			}

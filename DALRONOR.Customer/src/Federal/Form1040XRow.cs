@@ -709,7 +709,7 @@ namespace DALRONOR.Customer.Federal
             {
                 // The full DateTime is stored, including any time of day. Comparisons against a
                 // date-only value must allow for that.
-                this.Row["F1040XTPSignDate"] = value;
+                this.Row["F1040XTPSignDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
             }
         }
 
@@ -723,7 +723,7 @@ namespace DALRONOR.Customer.Federal
             }
             set
             {
-                this.Row["F1040XSpSignDate"] = value;
+                this.Row["F1040XSpSignDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
             }
         }
 
@@ -823,7 +823,7 @@ namespace DALRONOR.Customer.Federal
             }
             set
             {
-                this.Row["F1040XPrepSignDate"] = value;
+                this.Row["F1040XPrepSignDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
             }
         }
 
@@ -953,7 +953,7 @@ namespace DALRONOR.Customer.Federal
             }
             set
             {
-                this.Row["FilingDate"] = value;
+                this.Row["FilingDate"] = value.HasValue ? (object)value.Value : DBNull.Value;
             }
         }
     }

@@ -210,9 +210,8 @@ namespace DALRONOR.Customer.Federal {
         /// </summary>
         public Nullable<System.DateTime> FilingDate {
             get { if (Row.IsNull("FilingDate")) return null; else return Convert.ToDateTime(Row["FilingDate"]); }
-            // A null Nullable is boxed as a null reference, not as DBNull. What the row stores for
-            // it depends on how the column handles null.
-            set { this.Row["FilingDate"] = value; }
+            // Null is written as DBNull, so a cleared date reads back as null.
+            set { this.Row["FilingDate"] = value.HasValue ? (object)value.Value : DBNull.Value; }
         }
     }
 }

@@ -110,9 +110,8 @@ namespace DALRONOR.Customer.Federal
         /// <summary>
         /// Returns null only when the cell is DBNull. Otherwise Convert.ToDateTime converts the
         /// stored value, so text cells are parsed with the current culture and may throw
-        /// FormatException. Assigning null from a nullable DateTime passes a null reference to the
-        /// row, not a default date.
+        /// FormatException. Assigning null stores DBNull, not a default date.
         /// </summary>
-        public DateTime? FilingDate { get { if (this.Row.IsNull("FilingDate")) return null; else return Convert.ToDateTime(this.Row["FilingDate"]); } set { this.Row["FilingDate"] = value; } }
+        public DateTime? FilingDate { get { if (this.Row.IsNull("FilingDate")) return null; else return Convert.ToDateTime(this.Row["FilingDate"]); } set { this.Row["FilingDate"] = value.HasValue ? (object)value.Value : DBNull.Value; } }
     }
 }

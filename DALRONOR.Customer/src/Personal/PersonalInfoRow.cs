@@ -152,7 +152,7 @@ namespace DALRONOR.Customer.Personal
             }
             set
             {
-                Row["PIDoB"] = value;
+                Row["PIDoB"] = value.HasValue ? (object)value.Value : DBNull.Value;
             }
         }
         public Nullable<DateTime> PIDoD
@@ -164,7 +164,7 @@ namespace DALRONOR.Customer.Personal
             }
             set
             {
-                Row["PIDoD"] = value;
+                Row["PIDoD"] = value.HasValue ? (object)value.Value : DBNull.Value;
             }
         }
 
